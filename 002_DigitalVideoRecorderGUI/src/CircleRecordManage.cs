@@ -1,0 +1,103 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+
+namespace DigitalVideoRecorderGUI
+{
+    /// <summary>
+    /// Periodically frees disk space by deleting the oldest recordings and their database rows when
+    /// free space across the configured drives runs low.
+    /// </summary>
+    class CircleRecordManage
+    {
+        private Timer m_timer = new Timer();  
+
+        /// <summary>
+        /// The handler is attached only when starting from stopped, so Stop then Start adds a
+        /// second handler and the cleanup runs twice per tick.
+        /// </summary>
+        public void Start(int interval)
+        {
+            if (m_timer.Enabled == false)
+            {
+                m_timer.Interval = interval;
+                m_timer.Tick += new EventHandler(m_timer_Tick);
+                m_timer.Start();
+            }
+        }
+
+        public void Stop()
+        {
+            if (m_timer.Enabled)
+            {
+                m_timer.Stop();
+            }
+        }
+
+        private void m_timer_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                DVRDataSetTableAdapters.RecordCfgTableAdapter recordCfgTA = new DVRDataSetTableAdapters.RecordCfgTableAdapter();
+                DVRDataSet.RecordCfgDataTable recordCfgDT = new DVRDataSet.RecordCfgDataTable();
+                recordCfgTA.Fill(recordCfgDT);
+                // Each character of DriveSelect is treated as one drive letter; only space above
+                // MinRecordSpace on each drive is counted, in MB.
+                string strDriveSelect = recordCfgDT[0].DriveSelect;
+                int minRecordSpace = recordCfgDT[0].MinRecordSpace;
+                int minCircleSpace = recordCfgDT[0].MinCircleSpace;
+                int compareSpace = 0;
+                string sss = "";
+                for (int i = 0; i < strDriveSelect.Length; i++)
+                {
+                    int tempSpace = GetDriveFreeSpace(strDriveSelect.Substring(i, 1)) - minRecordSpace;
+                    sss += " [ " + strDriveSelect.Substring(i, 1) + " : " + tempSpace.ToString() + "MB ] ";
+                    if (tempSpace > 0)
+                    {
+                        compareSpace += tempSpace;
+                    }
+                }
+
+                if (compareSpace < minCircleSpace)
+                {
+                    // start circle record
+                    DVRDataSetTableAdapters.ALARMLOGTableAdapter alarmLogTA = new DVRDataSetTableAdapters.ALARMLOGTableAdapter();
+                    DVRDataSetTableAdapters.RecordInfoTableAdapter recordInfoTA = new DVRDataSetTableAdapters.RecordInfoTableAdapter();
+                    DVRDataSet.RecordInfoDataTable recordInfoDT = recordInfoTA.GetData();
+                    long totalDeletedSize = 0;
+                    for (int i = 0; i < recordInfoDT.Count; i++)
+                    {
+                        string strFilePath = recordInfoDT[i].RecordFullPath + recordInfoDT[i].RecordFileName;
+                        if (File.Exists(strFilePath))
+                        {
+                            FileInfo tempFileInfo = new FileInfo(strFilePath);
+                            totalDeletedSize += tempFileInfo.Length;
+                            File.Delete(strFilePath);
+                            // Stops after more than 256 MB is deleted in one tick; the row for the
+                            // file that crossed the limit is kept, so its entry remains while the
+                            // file is gone.
+                            if (totalDeletedSize > 268435456L)
+                            {
+                                return;
+                            }
+                        }
+
+                        recordInfoTA.DeleteById(recordInfoDT[i].ID);
+                        alarmLogTA.DeleteByDate(recordInfoDT[i].RecordDate, recordInfoDT[i].RecordStartTimeOfDay, recordInfoDT[i].RecordDevName);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private int GetDriveFreeSpace(string drive)
+        {
+            DriveInfo myDriver = new DriveInfo(drive);
+            // Whole megabytes; the cast to int holds for free space under about 2 PB.
+            int freespace = (int)(myDriver.TotalFreeSpace / 1024 / 1024);
+            return freespace;
+        }
+    }
+}
