@@ -116,7 +116,7 @@ namespace DigitalVideoRecorderGUI
             }
             else if (iTag == -2)
             {
-                MessageBox.Show(Para.FormLoginStr[3]);
+                MessageBox.Show(Para.FormLoginStr[2]);
             }
         }
 
