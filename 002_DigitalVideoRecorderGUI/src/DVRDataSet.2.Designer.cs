@@ -10,6 +10,14 @@ namespace DigitalVideoRecorderGUI {
         ///</summary>
         public partial class DeviceInfoRow : global::System.Data.DataRow {
             
+            private DeviceInfoDataTable tableDeviceInfo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DeviceInfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDeviceInfo = ((DeviceInfoDataTable)(this.Table));
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DEV_DOMAIN_NAME {
                 get {
