@@ -17,7 +17,7 @@ namespace JalneVan
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComSourceInterfaces("JalneVan._DRSAVPluginEvents\0\0")]
-    public class FENVIRIOPluginClass : _DRSAVPlugin, FENVIRIOPlugin, _DRSAVPluginEvents_Event
+    public partial class FENVIRIOPluginClass : _DRSAVPlugin, FENVIRIOPlugin, _DRSAVPluginEvents_Event
     {
 
         /// <summary>

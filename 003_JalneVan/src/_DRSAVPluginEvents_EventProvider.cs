@@ -6,7 +6,7 @@ namespace JalneVan
     /// exactly one delegate field set. The connection point is looked up lazily and released again
     /// when the last helper is removed.
     /// </summary>
-    internal sealed class _DRSAVPluginEvents_EventProvider : _DRSAVPluginEvents_Event, System.IDisposable
+    internal sealed partial class _DRSAVPluginEvents_EventProvider : _DRSAVPluginEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
