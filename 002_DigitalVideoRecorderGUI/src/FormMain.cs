@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using DigitalVideoRecorderGUI.DVRDataSetTableAdapters;
 
 namespace DigitalVideoRecorderGUI
 {
@@ -19,10 +21,28 @@ namespace DigitalVideoRecorderGUI
         private Dictionary<ToolStripMenuItem, Func<Form>> m_pageMakers = new Dictionary<ToolStripMenuItem, Func<Form>>();
         private Dictionary<ToolStripMenuItem, Form> m_pages = new Dictionary<ToolStripMenuItem, Form>();
         private Form m_curPage;
+        private CAlarmOpera m_almOpera = new CAlarmOpera();
+
+        // The alarm library calls these on its own thread for the rest of the program, so they are
+        // kept in static fields and hand each call to the current main window's UI thread.
+        private delegate void DevStatusCallback(string strDevName, string strDevIp, uint chnIndex, uint status);
+        private delegate void UsrTransportCallback(string strParam1, string strParam2, uint ulParam3, uint ulParam4);
+        private delegate void DevReportCallback(string strDevName, uint devChnIndex, uint evtType, uint index, uint startTime, uint stopTime);
+        private delegate void DevAlarmCallback(string strDevName, uint devChnIndex, uint almType, uint almFlag);
+        private static FormMain s_formMain;
+        private static DevStatusCallback s_devStatus = delegate(string a, string b, uint c, uint d) { Post(f => f.FormMain_devStatus(a, b, c, d)); };
+        private static UsrTransportCallback s_usrTransport = delegate(string a, string b, uint c, uint d) { Post(f => f.FormMain_usrTransport(a, b, c, d)); };
+        private static DevReportCallback s_devReport = delegate(string a, uint b, uint c, uint d, uint e, uint g) { Post(f => f.FormMain_devReport(a, b, c, d, e, g)); };
+        private static DevAlarmCallback s_devAlarm = delegate(string a, uint b, uint c, uint d) { Post(f => f.FormMain_devAlarm(a, b, c, d)); };
+
+        [DllImport("FENVIRIOAlarmDll.dll")]
+        private static extern int FENVIRIOAlarm_registerCallbacks(DevStatusCallback devStatus, UsrTransportCallback usrTransport,
+            DevReportCallback devReport, DevAlarmCallback devAlarm);
 
         public FormMain()
         {
             InitializeComponent();
+            AddPage("toolStripMenuItemPreview", "实时预览", () => new PreviewMdi(m_almOpera));
         }
 
         private void InitializeComponent()
@@ -47,6 +67,7 @@ namespace DigitalVideoRecorderGUI
             this.ClientSize = new Size(1024, 700);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Load += new EventHandler(this.FormMain_Load);
+            this.FormClosing += new FormClosingEventHandler(this.FormMain_FormClosing);
         }
 
         private ToolStripMenuItem AddMenuItem(string name, string text)
@@ -76,6 +97,73 @@ namespace DigitalVideoRecorderGUI
             {
                 Globalization g = new Globalization();
                 g.SetLanguage(this, Globalization.rm, Globalization.Lang);
+            }
+            s_formMain = this;
+            FENVIRIOAlarm_registerCallbacks(s_devStatus, s_usrTransport, s_devReport, s_devAlarm);
+        }
+
+        /// <summary>
+        /// The pages keep what they must when they close.
+        /// </summary>
+        private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            s_formMain = null;
+            foreach (Form page in m_pages.Values)
+            {
+                page.Close();
+            }
+        }
+
+        private static void Post(Action<FormMain> call)
+        {
+            FormMain formMain = s_formMain;
+            if ((formMain != null) && formMain.IsHandleCreated)
+            {
+                formMain.BeginInvoke((MethodInvoker)delegate { call(formMain); });
+            }
+        }
+
+        // Each callback goes to the open pages that answer it.
+        private void FormMain_devStatus(string strDevName, string strDevIp, uint chnIndex, uint status)
+        {
+            foreach (Form page in m_pages.Values)
+            {
+                if (page is PreviewMdi)
+                    ((PreviewMdi)page).PreviewMdi_devStatus(strDevName, strDevIp, chnIndex, status);
+            }
+        }
+
+        private void FormMain_usrTransport(string strParam1, string strParam2, uint ulParam3, uint ulParam4)
+        {
+            foreach (Form page in m_pages.Values)
+            {
+                if (page is PreviewMdi)
+                    ((PreviewMdi)page).PreviewMdi_usrTransport(strParam1, strParam2, ulParam3, ulParam4);
+            }
+        }
+
+        private void FormMain_devReport(string strDevName, uint devChnIndex, uint evtType, uint index, uint startTime, uint stopTime)
+        {
+            foreach (Form page in m_pages.Values)
+            {
+                // FormRemotePlayBack_devReoprt is called here once that page is in the build.
+            }
+        }
+
+        /// <summary>
+        /// Every alarm start (MSG_TYPE 1) and end (2) is logged in ALARMLOG at its time of day in
+        /// seconds, for replay by event.
+        /// </summary>
+        private void FormMain_devAlarm(string strDevName, uint devChnIndex, uint almType, uint almFlag)
+        {
+            DateTime now = DateTime.Now;
+            string strDate = now.ToString("yyyyMMdd");
+            new ALARMLOGTableAdapter().Insert(strDate, (int)now.TimeOfDay.TotalSeconds, (almFlag == 1) ? 1 : 2, (int)almType,
+                strDevName, (int)devChnIndex, Convert.ToInt32(strDate));
+            foreach (Form page in m_pages.Values)
+            {
+                if (page is PreviewMdi)
+                    ((PreviewMdi)page).PreviewMdi_devAlarm(strDevName, devChnIndex, almType, almFlag);
             }
         }
 
