@@ -1385,7 +1385,7 @@ namespace DigitalVideoRecorderGUI
             m_chnStatus.bFortifyOn = false;
 
             // Preview uses the same connection, so it is dropped only when preview is off.
-            if (!m_chnStatus.bPreviewOn)
+            if (!m_chnStatus.bPreviewOn && m_chnStatus.bConnetOn)
             {
                 m_chnStatus.bConnetOn = false;
                 axFENVIRIOPlugin1.Disconnect();
