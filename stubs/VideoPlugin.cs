@@ -238,7 +238,12 @@ namespace JalneVan
                     {
                         Draw(g, bitmap.Height);
                     }
-                    bitmap.Save(fileName, ImageFormat.Jpeg);
+                    // Through a managed stream, so the file lands where the program's own file calls
+                    // put it (with MONO_IOMAP, backslashes in the name are folders).
+                    using (FileStream stream = new FileStream(fileName, FileMode.Create))
+                    {
+                        bitmap.Save(stream, ImageFormat.Jpeg);
+                    }
                 }
                 return 0;
             }
