@@ -21,7 +21,7 @@
  *
  * Every call only queues its request and returns 0 (-1 when the queue is full). The library's own
  * thread, started by FENVIRIOAlarm_registerCallbacks, re-reads the file every 100 ms and makes
- * every callback:
+ * every callback, each round from a thread that ends with it:
  *   - status(devName, devIp, chn, status) for each device when it is first read or its state
  *     changes (chn 255, the whole device), and in answer to FENVIRIOAlarm_getDevChnStatus (a
  *     channel has its device's status; a null devName is looked up by devIp);
@@ -207,22 +207,34 @@ static void fire_alarms(void)
     }
 }
 
-static void *run(void *unused)
+/* One round: the requests queued since the last round, then the file's news. */
+static void *round_once(void *unused)
 {
     static struct request todo[MAX_REQ];
     (void)unused;
-    for (;;) {
-        pthread_mutex_lock(&lock);
-        int n = queued;
-        memcpy(todo, queue, n * sizeof *todo);
-        queued = 0;
-        pthread_mutex_unlock(&lock);
+    pthread_mutex_lock(&lock);
+    int n = queued;
+    memcpy(todo, queue, n * sizeof *todo);
+    queued = 0;
+    pthread_mutex_unlock(&lock);
 
-        read_device_file();
-        report_states();
-        for (int i = 0; i < n; i++)
-            answer(&todo[i]);
-        fire_alarms();
+    read_device_file();
+    report_states();
+    for (int i = 0; i < n; i++)
+        answer(&todo[i]);
+    fire_alarms();
+    return NULL;
+}
+
+/* Each round runs on a thread of its own that ends with it: a thread that has called into the
+ * program stays known to Mono, which at exit waits for such threads to end. */
+static void *run(void *unused)
+{
+    (void)unused;
+    for (;;) {
+        pthread_t worker;
+        if (pthread_create(&worker, NULL, round_once, NULL) == 0)
+            pthread_join(worker, NULL);
         usleep(100000);
     }
     return NULL;
