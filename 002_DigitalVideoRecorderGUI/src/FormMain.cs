@@ -23,6 +23,7 @@ namespace DigitalVideoRecorderGUI
         public FormMain()
         {
             InitializeComponent();
+            AddPage("toolStripMenuItemDynamicAnalysis", "动态分析", () => new FormDynamicAnalysis());
         }
 
         private void InitializeComponent()
