@@ -1,0 +1,117 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DigitalVideoRecorderGUI.DVRDataSetTableAdapters;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace DigitalVideoRecorderGUI.Tests
+{
+    /// <summary>
+    /// The remote VoD and dynamic analysis pages as the main window shows them, on a new database
+    /// in a temporary folder.
+    /// </summary>
+    [Collection("Database")]
+    public class RemoteVoDAndDynamicAnalysisTests : IDisposable
+    {
+        private readonly object m_oldDataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory");
+        private readonly string m_dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private readonly FormMain m_main;
+
+        public RemoteVoDAndDynamicAnalysisTests()
+        {
+            Directory.CreateDirectory(m_dir);
+            AppDomain.CurrentDomain.SetData("DataDirectory", m_dir);
+            new GroupingTableAdapter().Fill(new DVRDataSet().Grouping);
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(m_dir, "DVR.db")))
+            {
+                connection.Open();
+                foreach (string name in new[] { "Lobby", "Yard" })
+                {
+                    SqliteCommand command = connection.CreateCommand();
+                    command.CommandText = "INSERT INTO Grouping (GroupName) VALUES (@p0)";
+                    command.Parameters.AddWithValue("@p0", name);
+                    command.ExecuteNonQuery();
+                }
+            }
+            m_main = new FormMain();
+            m_main.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            m_main.Dispose();
+            AppDomain.CurrentDomain.SetData("DataDirectory", m_oldDataDirectory);
+            Directory.Delete(m_dir, true);
+        }
+
+        [Fact]
+        public void GroupListShowsTheGroupingRows()
+        {
+            Form page = Open("toolStripMenuItemDynamicAnalysis", "FormDynamicAnalysis");
+            Find<TabControl>(page, "tabControlTree").SelectedIndex = 1;
+            Application.DoEvents();
+
+            Assert.Equal(new[] { "Lobby", "Yard" }, Find<TreeView>(page, "treeViewDefaultGroup").Nodes.Cast<TreeNode>().Select(n => n.Text));
+        }
+
+        [Fact]
+        public void SearchShowsTheMessageAndANewOneAfterItClosed()
+        {
+            Form page = Open("toolStripMenuItemDynamicAnalysis", "FormDynamicAnalysis");
+            Button search = Find<Button>(page, "buttonSearch");
+            search.PerformClick();
+            MsgBox msg = Get<MsgBox>(page, "m_formMsg");
+            Assert.True(msg.Visible);
+            Assert.Equal("Please select a channel to search!", msg.Controls["labelMsg"].Text);
+
+            ((Button)msg.Controls["buttonClose"]).PerformClick();
+            Assert.True(msg.m_bClosed);
+            search.PerformClick();
+            MsgBox again = Get<MsgBox>(page, "m_formMsg");
+            Assert.NotSame(msg, again);
+            Assert.True(again.Visible);
+            again.Close();
+        }
+
+        [Fact]
+        public void HoverLabelGivesTheTimeUnderTheMouse()
+        {
+            Form page = Open("toolStripMenuItemDynamicAnalysis", "FormDynamicAnalysis");
+            Panel strip = Find<Panel>(page, "panelPlaybackControlStrip");
+            Label label = Find<Label>(page, "labelTimeLine");
+            int x = strip.Left + 97 + 2 * ((strip.Width - 100) / 12);
+
+            Raise(page, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, x, strip.Bottom + 40, 0));
+            Assert.True(label.Visible);
+            Assert.Equal("04:00:00", label.Text);
+            Raise(page, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, x, strip.Bottom, 0));
+            Assert.False(label.Visible);
+        }
+
+        private Form Open(string item, string page)
+        {
+            m_main.MainMenuStrip.Items[item].PerformClick();
+            Application.DoEvents();
+            return (Form)m_main.Controls.Find(page, true)[0];
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        private static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static void Raise(Control c, string method, EventArgs e)
+        {
+            c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+        }
+    }
+}
