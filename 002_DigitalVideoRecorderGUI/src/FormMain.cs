@@ -23,6 +23,7 @@ namespace DigitalVideoRecorderGUI
         public FormMain()
         {
             InitializeComponent();
+            AddPage("toolStripMenuItemRemoteVoD", "远程点播", () => new FormRemoteVoD());
             AddPage("toolStripMenuItemDynamicAnalysis", "动态分析", () => new FormDynamicAnalysis());
         }
 
