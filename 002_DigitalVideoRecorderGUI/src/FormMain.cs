@@ -96,6 +96,9 @@ namespace DigitalVideoRecorderGUI
                 page.FormBorderStyle = FormBorderStyle.None;
                 page.Dock = DockStyle.Fill;
                 panelPage.Controls.Add(page);
+                // Mono raises Shown inside Show, before docking sizes the page: pages that lay
+                // themselves out in Shown get their docked size first.
+                page.Bounds = panelPage.DisplayRectangle;
                 m_pages[item] = page;
             }
             if (m_curPage != null && m_curPage != page)

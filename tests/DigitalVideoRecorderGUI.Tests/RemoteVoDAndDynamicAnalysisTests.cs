@@ -60,6 +60,8 @@ namespace DigitalVideoRecorderGUI.Tests
             PictureBox top = Find<PictureBox>(page, "pictureBoxSoftDecoding");
             int height = Get<int>(page, "m_nHeightVideosArea");
             Point origin = new Point(top.Left + 2, top.Bottom + 2);
+            // Laid out in Shown at the page's docked size, so the strip with the buttons fits.
+            Assert.Equal(top.Width, Find<Panel>(page, "panelPlaybackControlStrip").Width);
 
             Raise(Find<PictureBox>(page, "pictureBox13"), "OnClick", EventArgs.Empty);
             Assert.Equal(new[] { 0 }, Shown(videos));
