@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using TrackBarEx;
 using System.Configuration;
 
 namespace DigitalVideoRecorderGUI
