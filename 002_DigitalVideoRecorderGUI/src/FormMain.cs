@@ -19,10 +19,15 @@ namespace DigitalVideoRecorderGUI
         private Dictionary<ToolStripMenuItem, Func<Form>> m_pageMakers = new Dictionary<ToolStripMenuItem, Func<Form>>();
         private Dictionary<ToolStripMenuItem, Form> m_pages = new Dictionary<ToolStripMenuItem, Form>();
         private Form m_curPage;
+        private CircleRecordManage m_circleRecordManage = new CircleRecordManage();
 
         public FormMain()
         {
             InitializeComponent();
+            AddPage("toolStripMenuItemLog", "日志", () => new FormLog());
+            AddPage("toolStripMenuItemLocalSetting", "本地设置", () => new FormLocalSetting());
+            AddPage("toolStripMenuItemDeviceConfig", "设备配置", () => new FormDeviceConfig());
+            AddPage("toolStripMenuItemRecSetting", "录像设置", () => new FormRecSetting());
         }
 
         private void InitializeComponent()
@@ -73,6 +78,7 @@ namespace DigitalVideoRecorderGUI
         private void FormMain_Load(object sender, EventArgs e)
         {
             RefreshMainFormSkin(false);
+            m_circleRecordManage.Start(60000);
             if (Globalization.Lang == "en-US")
             {
                 Globalization g = new Globalization();
