@@ -73,17 +73,15 @@ namespace DigitalVideoRecorderGUI
                             FileInfo tempFileInfo = new FileInfo(strFilePath);
                             totalDeletedSize += tempFileInfo.Length;
                             File.Delete(strFilePath);
-                            // Stops after more than 256 MB is deleted in one tick; the row for the
-                            // file that crossed the limit is kept, so its entry remains while the
-                            // file is gone.
-                            if (totalDeletedSize > 268435456L)
-                            {
-                                return;
-                            }
                         }
 
                         recordInfoTA.DeleteById(recordInfoDT[i].ID);
                         alarmLogTA.DeleteByDate(recordInfoDT[i].RecordDate, recordInfoDT[i].RecordStartTimeOfDay, recordInfoDT[i].RecordDevName);
+                        // Stops after more than 256 MB is deleted in one tick.
+                        if (totalDeletedSize > 268435456L)
+                        {
+                            return;
+                        }
                     }
                 }
             }
