@@ -38,7 +38,7 @@ namespace DigitalVideoRecorderGUI
             this.menuStripMain.Renderer = new MenuItemRenderer();
             this.panelPage.Name = "panelPage";
             this.panelPage.Dock = DockStyle.Fill;
-            this.panelPage.Padding = new Padding(CSharpWin.SkinForm.FrameWidth);
+            this.Padding = new Padding(CSharpWin.SkinForm.FrameWidth);
 
             this.toolStripMenuItemLock = AddMenuItem("toolStripMenuItemLock", "锁定");
             this.toolStripMenuItemLock.Click += new EventHandler(this.toolStripMenuItemLock_Click);
