@@ -34,7 +34,7 @@ namespace DigitalVideoRecorderGUI
             // buttonQuit
             // 
             this.buttonQuit.DialogResult = DialogResult.Cancel;
-            this.buttonQuit.Location = new Point(253, 357);
+            this.buttonQuit.Location = new Point(133, 47);
             this.buttonQuit.Name = "buttonQuit";
             this.buttonQuit.Size = new Size(75, 23);
             this.buttonQuit.TabIndex = 0;
@@ -46,7 +46,7 @@ namespace DigitalVideoRecorderGUI
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.buttonQuit;
-            this.ClientSize = new Size(345, 387);
+            this.ClientSize = new Size(220, 80);
             this.ControlBox = false;
             this.Controls.Add(this.buttonQuit);
             this.MaximizeBox = false;
