@@ -31,6 +31,11 @@ namespace CSharpWin
     {
         public const int FrameWidth = 3;
 
+        public SkinForm()
+        {
+            this.Padding = new Padding(FrameWidth);
+        }
+
         public SkinFormProfessionalRenderer Renderer
         {
             get { return SkinFormProfessionalRenderer.Shared; }
