@@ -19,6 +19,7 @@ namespace DigitalVideoRecorderGUI
         private Dictionary<ToolStripMenuItem, Func<Form>> m_pageMakers = new Dictionary<ToolStripMenuItem, Func<Form>>();
         private Dictionary<ToolStripMenuItem, Form> m_pages = new Dictionary<ToolStripMenuItem, Form>();
         private Form m_curPage;
+        private CAlarmOpera m_almOpera = new CAlarmOpera();
         private CircleRecordManage m_circleRecordManage = new CircleRecordManage();
 
         public FormMain()
@@ -27,6 +28,7 @@ namespace DigitalVideoRecorderGUI
             AddPage("toolStripMenuItemLog", "日志", () => new FormLog());
             AddPage("toolStripMenuItemLocalSetting", "本地设置", () => new FormLocalSetting());
             AddPage("toolStripMenuItemDeviceConfig", "设备配置", () => new FormDeviceConfig());
+            AddPage("toolStripMenuItemAlertSetting", "报警设置", () => new FormAlertSetting(m_almOpera));
             AddPage("toolStripMenuItemRecSetting", "录像设置", () => new FormRecSetting());
         }
 
