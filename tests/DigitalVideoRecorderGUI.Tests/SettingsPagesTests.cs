@@ -107,6 +107,24 @@ namespace DigitalVideoRecorderGUI.Tests
         }
 
         [Fact]
+        public void AlarmSwitchesAreSavedAndTheAlarmVoicesFollowThem()
+        {
+            Form page = ShowPage("toolStripMenuItemAlertSetting");
+            CheckBox[] switches = Get<GroupBox>(page, "groupBoxAlert").Controls.OfType<CheckBox>().ToArray();
+            Assert.Equal(new[] { true, true, true, true }, switches.Select(c => c.Checked));
+
+            switches[1].Checked = false;
+            Get<Button>(page, "buttonSaveAlmCfg").PerformClick();
+
+            DVRDataSet.AlarmCfgRow row = new AlarmCfgTableAdapter().GetData()[0];
+            Assert.Equal(new[] { 1, 0, 1, 1 }, new[] { row.DetectAlm, row.MotionAlm, row.DiskFullAlm, row.DevOffLineAlm });
+            // A motion alarm no longer sounds.
+            CAlarmOpera alarmOpera = (CAlarmOpera)typeof(FormMain).GetField("m_almOpera", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_main);
+            alarmOpera.AlmVoiceMotion(true);
+            Assert.False(alarmOpera.IsAlarmSounding());
+        }
+
+        [Fact]
         public void DeviceTreeHasAreasAboveDevicesAndADeviceDoubleClickOpensItsPage()
         {
             string area = "INSERT INTO MonitorArea (NodeName, NodeType, NodeParent) VALUES (@p0, @p1, @p2)";
