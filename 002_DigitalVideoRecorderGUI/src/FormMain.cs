@@ -57,6 +57,8 @@ namespace DigitalVideoRecorderGUI
             this.panelPage = new Panel();
             this.menuStripMain.Name = "menuStripMain";
             this.menuStripMain.Renderer = new MenuItemRenderer();
+            // The renderer draws the item texts in this font, so the items are measured with it.
+            this.menuStripMain.Font = new Font("宋体", 12, FontStyle.Bold);
             this.panelPage.Name = "panelPage";
             this.panelPage.Dock = DockStyle.Fill;
 
@@ -70,7 +72,7 @@ namespace DigitalVideoRecorderGUI
             this.MainMenuStrip = this.menuStripMain;
             this.Name = "FormMain";
             this.Text = "CMS";
-            this.ClientSize = new Size(1024, 700);
+            this.ClientSize = new Size(1162, 782);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Load += new EventHandler(this.FormMain_Load);
             this.FormClosing += new FormClosingEventHandler(this.FormMain_FormClosing);
