@@ -563,7 +563,7 @@ namespace DigitalVideoRecorderGUI
             {
                 if (m_bReplaying[chnIndex])
                 {
-                    m_formVideoReplays[chnIndex].StopRemoteReplay();
+                    m_formVideoReplays[chnIndex].StopReplay();
                     m_bReplaying[chnIndex] = false;
                 }
 
