@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using RSSDK;
 using System.Threading;
 using System.Media;
 using System.Xml.Serialization;
