@@ -43,6 +43,7 @@ namespace DigitalVideoRecorderGUI
         {
             InitializeComponent();
             AddPage("toolStripMenuItemPreview", "实时预览", () => new PreviewMdi(m_almOpera));
+            AddPage("toolStripMenuItemLocalPlayback", "本地回放", () => new LocalPlaybackForm());
         }
 
         private void InitializeComponent()
@@ -139,6 +140,8 @@ namespace DigitalVideoRecorderGUI
             {
                 if (page is PreviewMdi)
                     ((PreviewMdi)page).PreviewMdi_usrTransport(strParam1, strParam2, ulParam3, ulParam4);
+                if (page is LocalPlaybackForm)
+                    ((LocalPlaybackForm)page).LocalPlaybackForm_usrTransport(strParam1, strParam2, ulParam3, ulParam4);
             }
         }
 
@@ -181,6 +184,8 @@ namespace DigitalVideoRecorderGUI
                 page.TopLevel = false;
                 page.FormBorderStyle = FormBorderStyle.None;
                 page.Dock = DockStyle.Fill;
+                // Mono raises Shown before the panel lays the page out, so it is given its size now.
+                page.Size = panelPage.ClientSize;
                 panelPage.Controls.Add(page);
                 m_pages[item] = page;
             }

@@ -679,7 +679,7 @@ namespace DigitalVideoRecorderGUI
             {
                 m_tnReplay[i] = null;
                 // An empty name with null tables marks the slot as unused.
-                m_moveIncidentProcess.SetChnInfo(i, "", null, null);
+                m_moveIncidentProcess.SetChnInfo(i, "", (DVRDataSet.ALARMLOGDataTable)null, null);
                 m_formVideoReplay[i].ShowTitle(false);
                 m_formVideoReplay[i].SetDeviceInfo(null);
                 m_formVideoReplay[i].Invalidate();
