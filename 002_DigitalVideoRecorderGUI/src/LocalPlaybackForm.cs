@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using RSSDK;
 using System.Threading;
 using System.Media;
 using System.Xml.Serialization;
@@ -680,7 +679,7 @@ namespace DigitalVideoRecorderGUI
             {
                 m_tnReplay[i] = null;
                 // An empty name with null tables marks the slot as unused.
-                m_moveIncidentProcess.SetChnInfo(i, "", null, null);
+                m_moveIncidentProcess.SetChnInfo(i, "", (DVRDataSet.ALARMLOGDataTable)null, null);
                 m_formVideoReplay[i].ShowTitle(false);
                 m_formVideoReplay[i].SetDeviceInfo(null);
                 m_formVideoReplay[i].Invalidate();
