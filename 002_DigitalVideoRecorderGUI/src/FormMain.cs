@@ -44,6 +44,7 @@ namespace DigitalVideoRecorderGUI
             InitializeComponent();
             AddPage("toolStripMenuItemPreview", "实时预览", () => new PreviewMdi(m_almOpera));
             AddPage("toolStripMenuItemLocalPlayback", "本地回放", () => new LocalPlaybackForm());
+            AddPage("toolStripMenuItemRemotePlayBack", "远程回放", () => new FormRemotePlayBack());
         }
 
         private void InitializeComponent()
@@ -131,6 +132,8 @@ namespace DigitalVideoRecorderGUI
             {
                 if (page is PreviewMdi)
                     ((PreviewMdi)page).PreviewMdi_devStatus(strDevName, strDevIp, chnIndex, status);
+                if (page is FormRemotePlayBack)
+                    ((FormRemotePlayBack)page).FormRemotePlayBack_devStatus(strDevName, strDevIp, chnIndex, status);
             }
         }
 
@@ -142,6 +145,8 @@ namespace DigitalVideoRecorderGUI
                     ((PreviewMdi)page).PreviewMdi_usrTransport(strParam1, strParam2, ulParam3, ulParam4);
                 if (page is LocalPlaybackForm)
                     ((LocalPlaybackForm)page).LocalPlaybackForm_usrTransport(strParam1, strParam2, ulParam3, ulParam4);
+                if (page is FormRemotePlayBack)
+                    ((FormRemotePlayBack)page).FormRemotePlayBack_usrTransport(strParam1, strParam2, ulParam3, ulParam4);
             }
         }
 
@@ -149,7 +154,8 @@ namespace DigitalVideoRecorderGUI
         {
             foreach (Form page in m_pages.Values)
             {
-                // FormRemotePlayBack_devReoprt is called here once that page is in the build.
+                if (page is FormRemotePlayBack)
+                    ((FormRemotePlayBack)page).FormRemotePlayBack_devReoprt(strDevName, devChnIndex, evtType, index, startTime, stopTime);
             }
         }
 

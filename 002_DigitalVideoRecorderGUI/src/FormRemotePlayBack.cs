@@ -81,7 +81,7 @@ namespace DigitalVideoRecorderGUI
         // which the area rectangles below rely on.
         labelSoftDecoding.Parent = pictureBoxSoftDecoding;
         monthCalendarPlayBack.ShowWeekNumbers = false;
-        monthCalendarPlayBack.SelectionRange.Start = System.DateTime.Now;
+        monthCalendarPlayBack.SelectionRange.Start = System.DateTime.Today;
         trackBarExVolume.BackgroundImage = Properties.Resources.ControlStripBackground;
         trackBarReplaySpeed.BackgroundImage = Properties.Resources.TrackBarTickBackground;
 
