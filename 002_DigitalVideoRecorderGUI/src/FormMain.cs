@@ -44,6 +44,8 @@ namespace DigitalVideoRecorderGUI
         {
             InitializeComponent();
             AddPage("toolStripMenuItemPreview", "实时预览", () => new PreviewMdi(m_almOpera));
+            AddPage("toolStripMenuItemLocalPlayback", "本地回放", () => new LocalPlaybackForm());
+            AddPage("toolStripMenuItemRemotePlayBack", "远程回放", () => new FormRemotePlayBack());
             AddPage("toolStripMenuItemRemoteVoD", "远程点播", () => new FormRemoteVoD());
             AddPage("toolStripMenuItemDynamicAnalysis", "动态分析", () => new FormDynamicAnalysis());
             AddPage("toolStripMenuItemLog", "日志", () => new FormLog());
@@ -141,6 +143,8 @@ namespace DigitalVideoRecorderGUI
             {
                 if (page is PreviewMdi)
                     ((PreviewMdi)page).PreviewMdi_devStatus(strDevName, strDevIp, chnIndex, status);
+                if (page is FormRemotePlayBack)
+                    ((FormRemotePlayBack)page).FormRemotePlayBack_devStatus(strDevName, strDevIp, chnIndex, status);
             }
         }
 
@@ -150,6 +154,10 @@ namespace DigitalVideoRecorderGUI
             {
                 if (page is PreviewMdi)
                     ((PreviewMdi)page).PreviewMdi_usrTransport(strParam1, strParam2, ulParam3, ulParam4);
+                if (page is LocalPlaybackForm)
+                    ((LocalPlaybackForm)page).LocalPlaybackForm_usrTransport(strParam1, strParam2, ulParam3, ulParam4);
+                if (page is FormRemotePlayBack)
+                    ((FormRemotePlayBack)page).FormRemotePlayBack_usrTransport(strParam1, strParam2, ulParam3, ulParam4);
             }
         }
 
@@ -157,7 +165,8 @@ namespace DigitalVideoRecorderGUI
         {
             foreach (Form page in m_pages.Values)
             {
-                // FormRemotePlayBack_devReoprt is called here once that page is in the build.
+                if (page is FormRemotePlayBack)
+                    ((FormRemotePlayBack)page).FormRemotePlayBack_devReoprt(strDevName, devChnIndex, evtType, index, startTime, stopTime);
             }
         }
 
