@@ -63,6 +63,7 @@ namespace DigitalVideoRecorderGUI
             this.menuStripMain.Renderer = new MenuItemRenderer();
             // The renderer draws the item texts in this font, so the items are measured with it.
             this.menuStripMain.Font = new Font("宋体", 12, FontStyle.Bold);
+            this.menuStripMain.LayoutStyle = ToolStripLayoutStyle.Flow;
             this.panelPage.Name = "panelPage";
             this.panelPage.Dock = DockStyle.Fill;
 
@@ -76,7 +77,7 @@ namespace DigitalVideoRecorderGUI
             this.MainMenuStrip = this.menuStripMain;
             this.Name = "FormMain";
             this.Text = "CMS";
-            this.ClientSize = new Size(1162, 782);
+            this.ClientSize = new Size(1162, 800);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Load += new EventHandler(this.FormMain_Load);
             this.FormClosing += new FormClosingEventHandler(this.FormMain_FormClosing);
