@@ -109,5 +109,33 @@ namespace DigitalVideoRecorderGUI.Tests
             Assert.NotEqual(DialogResult.OK, Login("admin", "admin", out message, "other"));
             Assert.Equal("User [admin] does not exist!", message);
         }
+    
+        [Fact]
+        public void LockHidesTheMainWindowUntilALogin()
+        {
+            FormMain formMain = new FormMain();
+            formMain.Show();
+            bool bLockedOut = false;
+            Timer login = new Timer();
+            login.Interval = 50;
+            login.Tick += delegate
+            {
+                foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    if (open is FormLogin && open.Visible)
+                    {
+                        login.Stop();
+                        bLockedOut = !formMain.Visible && !open.ControlBox;
+                        Field<TextBox>(open, "textBoxPassword").Text = "admin";
+                        Field<Button>(open, "buttonLogin").PerformClick();
+                    }
+                }
+            };
+            login.Start();
+            Field<MenuStrip>(formMain, "menuStripMain").Items["toolStripMenuItemLock"].PerformClick();
+            Assert.True(bLockedOut);
+            Assert.True(formMain.Visible);
+            formMain.Close();
+        }
     }
 }
