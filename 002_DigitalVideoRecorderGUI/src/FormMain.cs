@@ -22,6 +22,7 @@ namespace DigitalVideoRecorderGUI
         private Dictionary<ToolStripMenuItem, Form> m_pages = new Dictionary<ToolStripMenuItem, Form>();
         private Form m_curPage;
         private CAlarmOpera m_almOpera = new CAlarmOpera();
+        private CircleRecordManage m_circleRecordManage = new CircleRecordManage();
 
         // The alarm library calls these on its own thread for the rest of the program, so they are
         // kept in static fields and hand each call to the current main window's UI thread.
@@ -44,6 +45,14 @@ namespace DigitalVideoRecorderGUI
             InitializeComponent();
             AddPage("toolStripMenuItemPreview", "实时预览", () => new PreviewMdi(m_almOpera));
             AddPage("toolStripMenuItemLocalPlayback", "本地回放", () => new LocalPlaybackForm());
+            AddPage("toolStripMenuItemRemotePlayBack", "远程回放", () => new FormRemotePlayBack());
+            AddPage("toolStripMenuItemRemoteVoD", "远程点播", () => new FormRemoteVoD());
+            AddPage("toolStripMenuItemDynamicAnalysis", "动态分析", () => new FormDynamicAnalysis());
+            AddPage("toolStripMenuItemLog", "日志", () => new FormLog());
+            AddPage("toolStripMenuItemLocalSetting", "本地设置", () => new FormLocalSetting());
+            AddPage("toolStripMenuItemDeviceConfig", "设备配置", () => new FormDeviceConfig());
+            AddPage("toolStripMenuItemAlertSetting", "报警设置", () => new FormAlertSetting(m_almOpera));
+            AddPage("toolStripMenuItemRecSetting", "录像设置", () => new FormRecSetting());
         }
 
         private void InitializeComponent()
@@ -52,6 +61,8 @@ namespace DigitalVideoRecorderGUI
             this.panelPage = new Panel();
             this.menuStripMain.Name = "menuStripMain";
             this.menuStripMain.Renderer = new MenuItemRenderer();
+            // The renderer draws the item texts in this font, so the items are measured with it.
+            this.menuStripMain.Font = new Font("宋体", 12, FontStyle.Bold);
             this.panelPage.Name = "panelPage";
             this.panelPage.Dock = DockStyle.Fill;
 
@@ -65,7 +76,7 @@ namespace DigitalVideoRecorderGUI
             this.MainMenuStrip = this.menuStripMain;
             this.Name = "FormMain";
             this.Text = "CMS";
-            this.ClientSize = new Size(1024, 700);
+            this.ClientSize = new Size(1162, 782);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Load += new EventHandler(this.FormMain_Load);
             this.FormClosing += new FormClosingEventHandler(this.FormMain_FormClosing);
@@ -94,6 +105,7 @@ namespace DigitalVideoRecorderGUI
         private void FormMain_Load(object sender, EventArgs e)
         {
             RefreshMainFormSkin(false);
+            m_circleRecordManage.Start(60000);
             if (Globalization.Lang == "en-US")
             {
                 Globalization g = new Globalization();
@@ -131,6 +143,8 @@ namespace DigitalVideoRecorderGUI
             {
                 if (page is PreviewMdi)
                     ((PreviewMdi)page).PreviewMdi_devStatus(strDevName, strDevIp, chnIndex, status);
+                if (page is FormRemotePlayBack)
+                    ((FormRemotePlayBack)page).FormRemotePlayBack_devStatus(strDevName, strDevIp, chnIndex, status);
             }
         }
 
@@ -142,6 +156,8 @@ namespace DigitalVideoRecorderGUI
                     ((PreviewMdi)page).PreviewMdi_usrTransport(strParam1, strParam2, ulParam3, ulParam4);
                 if (page is LocalPlaybackForm)
                     ((LocalPlaybackForm)page).LocalPlaybackForm_usrTransport(strParam1, strParam2, ulParam3, ulParam4);
+                if (page is FormRemotePlayBack)
+                    ((FormRemotePlayBack)page).FormRemotePlayBack_usrTransport(strParam1, strParam2, ulParam3, ulParam4);
             }
         }
 
@@ -149,7 +165,8 @@ namespace DigitalVideoRecorderGUI
         {
             foreach (Form page in m_pages.Values)
             {
-                // FormRemotePlayBack_devReoprt is called here once that page is in the build.
+                if (page is FormRemotePlayBack)
+                    ((FormRemotePlayBack)page).FormRemotePlayBack_devReoprt(strDevName, devChnIndex, evtType, index, startTime, stopTime);
             }
         }
 
@@ -184,9 +201,10 @@ namespace DigitalVideoRecorderGUI
                 page.TopLevel = false;
                 page.FormBorderStyle = FormBorderStyle.None;
                 page.Dock = DockStyle.Fill;
-                // Mono raises Shown before the panel lays the page out, so it is given its size now.
-                page.Size = panelPage.ClientSize;
                 panelPage.Controls.Add(page);
+                // Mono raises Shown inside Show, before docking sizes the page: pages that lay
+                // themselves out in Shown get their docked size first.
+                page.Bounds = panelPage.DisplayRectangle;
                 m_pages[item] = page;
             }
             if (m_curPage != null && m_curPage != page)
