@@ -2,58 +2,15 @@ using System;
 using System.IO;
 using System.Linq;
 using DigitalVideoRecorderGUI.DVRDataSetTableAdapters;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace DigitalVideoRecorderGUI.Tests
 {
     /// <summary>
-    /// Tests that point DataDirectory (process-wide) at their own folder run alone.
+    /// The table adapters against a new database.
     /// </summary>
-    [CollectionDefinition("Database", DisableParallelization = true)]
-    public class DatabaseCollection
+    public class AdapterTests : DatabaseTest
     {
-    }
-
-    /// <summary>
-    /// Each test starts with a new database, made from the shipped schema by the first adapter
-    /// that connects, in its own temporary folder.
-    /// </summary>
-    [Collection("Database")]
-    public class AdapterTests : IDisposable
-    {
-        private readonly object m_oldDataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory");
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-
-        public AdapterTests()
-        {
-            Directory.CreateDirectory(m_dir);
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_dir);
-        }
-
-        public void Dispose()
-        {
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_oldDataDirectory);
-            Directory.Delete(m_dir, true);
-        }
-
-        private void Exec(string sql, params object[] values)
-        {
-            // The first adapter that connects makes the database.
-            new AlarmCfgTableAdapter().GetData();
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(m_dir, "DVR.db")))
-            {
-                connection.Open();
-                SqliteCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    command.Parameters.AddWithValue("@p" + i, values[i]);
-                }
-                command.ExecuteNonQuery();
-            }
-        }
-
         private void AddRecord(RecordInfoTableAdapter adapter, string name, int chn, string date, int start)
         {
             adapter.Insert("/rec/", name + "_" + chn + "_" + date + "_" + start + ".avi", 1, 0, 1, date, start, 600, name, chn, Convert.ToInt32(date));

@@ -1,9 +1,5 @@
-using System;
-using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using DigitalVideoRecorderGUI.DVRDataSetTableAdapters;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace DigitalVideoRecorderGUI.Tests
@@ -11,23 +7,11 @@ namespace DigitalVideoRecorderGUI.Tests
     /// <summary>
     /// The login job through FormLogin as the start shows it, against a new database.
     /// </summary>
-    [Collection("Database")]
-    public class LoginTests : IDisposable
+    public class LoginTests : DatabaseTest
     {
-        private readonly object m_oldDataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory");
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-
         public LoginTests()
         {
-            Directory.CreateDirectory(m_dir);
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_dir);
             new Para();
-        }
-
-        public void Dispose()
-        {
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_oldDataDirectory);
-            Directory.Delete(m_dir, true);
         }
 
         /// <summary>
@@ -61,14 +45,7 @@ namespace DigitalVideoRecorderGUI.Tests
             Field<TextBox>(form, "textBoxPassword").Text = password;
             if (renameTo != null)
             {
-                using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(m_dir, "DVR.db")))
-                {
-                    connection.Open();
-                    SqliteCommand command = connection.CreateCommand();
-                    command.CommandText = "UPDATE AdminAccount SET Username = @name";
-                    command.Parameters.AddWithValue("@name", renameTo);
-                    command.ExecuteNonQuery();
-                }
+                Exec("UPDATE AdminAccount SET Username = @p0", renameTo);
             }
             Field<Button>(form, "buttonLogin").PerformClick();
             Application.DoEvents();
@@ -77,11 +54,6 @@ namespace DigitalVideoRecorderGUI.Tests
             DialogResult result = form.DialogResult;
             form.Dispose();
             return result;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         [Fact]
@@ -113,8 +85,7 @@ namespace DigitalVideoRecorderGUI.Tests
         [Fact]
         public void LockHidesTheMainWindowUntilALogin()
         {
-            FormMain formMain = new FormMain();
-            formMain.Show();
+            ShowMain();
             bool bLockedOut = false;
             Timer login = new Timer();
             login.Interval = 50;
@@ -125,17 +96,16 @@ namespace DigitalVideoRecorderGUI.Tests
                     if (open is FormLogin && open.Visible)
                     {
                         login.Stop();
-                        bLockedOut = !formMain.Visible && !open.ControlBox;
+                        bLockedOut = !m_formMain.Visible && !open.ControlBox;
                         Field<TextBox>(open, "textBoxPassword").Text = "admin";
                         Field<Button>(open, "buttonLogin").PerformClick();
                     }
                 }
             };
             login.Start();
-            Field<MenuStrip>(formMain, "menuStripMain").Items["toolStripMenuItemLock"].PerformClick();
+            Field<MenuStrip>(m_formMain, "menuStripMain").Items["toolStripMenuItemLock"].PerformClick();
             Assert.True(bLockedOut);
-            Assert.True(formMain.Visible);
-            formMain.Close();
+            Assert.True(m_formMain.Visible);
         }
     }
 }
