@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DigitalVideoRecorderGUI.DVRDataSetTableAdapters;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace DigitalVideoRecorderGUI.Tests
@@ -14,19 +13,13 @@ namespace DigitalVideoRecorderGUI.Tests
     /// with four channels, its recordings and its alarms, and the device file the plug-in reads.
     /// The replay timer's ticks are made by the test, one replay second each.
     /// </summary>
-    [Collection("Database")]
-    public class LocalPlaybackTests : IDisposable
+    public class LocalPlaybackTests : DatabaseTest
     {
         private const string Day = "20240102";
-        private readonly object m_oldDataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory");
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        private readonly FormMain m_formMain;
         private readonly LocalPlaybackForm m_page;
 
         public LocalPlaybackTests()
         {
-            Directory.CreateDirectory(m_dir);
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_dir);
             File.WriteAllText(Path.Combine(m_dir, "devices.txt"), "device nvr1 127.0.0.1 online\n");
             Environment.SetEnvironmentVariable("DVR_DEVICE_FILE", Path.Combine(m_dir, "devices.txt"));
             new Para();
@@ -45,35 +38,8 @@ namespace DigitalVideoRecorderGUI.Tests
             AddAlarm(0, Day, 3630, 1);
             AddAlarm(1, "20240103", 3610, 1);
 
-            m_formMain = new FormMain();
-            m_formMain.Show();
-            m_page = (LocalPlaybackForm)m_formMain.ShowPage((ToolStripMenuItem)m_formMain.MainMenuStrip.Items["toolStripMenuItemLocalPlayback"]);
-            Application.DoEvents();
+            m_page = (LocalPlaybackForm)OpenPage("toolStripMenuItemLocalPlayback");
             Field<MonthCalendar>(m_page, "monthCalendarPlayBack").SetDate(new DateTime(2024, 1, 2));
-        }
-
-        public void Dispose()
-        {
-            m_formMain.Dispose();
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_oldDataDirectory);
-            Directory.Delete(m_dir, true);
-        }
-
-        private void Exec(string sql, params object[] values)
-        {
-            // The first adapter that connects makes the database.
-            new AlarmCfgTableAdapter().GetData();
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(m_dir, "DVR.db")))
-            {
-                connection.Open();
-                SqliteCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    command.Parameters.AddWithValue("@p" + i, values[i]);
-                }
-                command.ExecuteNonQuery();
-            }
         }
 
         /// <summary>A minute of frames, five a second, as the plug-in records them.</summary>
@@ -87,11 +53,6 @@ namespace DigitalVideoRecorderGUI.Tests
         {
             Exec("INSERT INTO ALARMLOG (EVT_DATE, EVT_START_TIME, MSG_TYPE, MSG_SUB_TYPE, DEVICE_NAME, DEVICE_CHN_INDEX, EVT_START_DATE) VALUES (@p0, @p1, @p2, 1, 'nvr1', @p3, @p0)",
                 date, time, type, chn);
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         private static void Raise(Control control, string method, EventArgs e)

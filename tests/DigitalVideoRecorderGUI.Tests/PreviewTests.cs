@@ -1,12 +1,9 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DigitalVideoRecorderGUI.DVRDataSetTableAdapters;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace DigitalVideoRecorderGUI.Tests
@@ -17,39 +14,28 @@ namespace DigitalVideoRecorderGUI.Tests
     /// recording into a folder of this test's own. Each test has its own camera name, since the
     /// alarm library keeps its connections for the whole test run.
     /// </summary>
-    [Collection("Database")]
-    public class PreviewTests : IDisposable
+    public class PreviewTests : DatabaseTest
     {
         private static int s_count;
-        private readonly object m_oldDataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory");
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         private readonly string m_devName = "cam" + (++s_count);
         private readonly string m_deviceFile;
         private readonly string m_recordPath;
-        private FormMain m_formMain;
 
         public PreviewTests()
         {
-            Directory.CreateDirectory(m_dir);
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_dir);
             m_deviceFile = Path.Combine(m_dir, "devices.txt");
             WriteDevices("online");
             Environment.SetEnvironmentVariable("DVR_DEVICE_FILE", m_deviceFile);
             new RecordCfgTableAdapter().UpdateAllCfg(m_dir, 0, 0, m_dir, 600, "Record");
             m_recordPath = m_dir + ":\\Record\\";
-            Exec("INSERT INTO MonitorArea (NodeName, NodeType, NodeParent) VALUES ('Site', 0, ''), (@p0, 2, 'Site')");
-            Exec("INSERT INTO DeviceInfo (DEV_TYPE, DEV_NAME, DEV_IP_STRING, CHN_INDEX, STREAM_INDEX, DEV_RTSP_PORT, DEV_RCFG_PORT) VALUES (2, @p0, '127.0.0.1', 1, 0, 554, 8000)");
+            Exec("INSERT INTO MonitorArea (NodeName, NodeType, NodeParent) VALUES ('Site', 0, ''), (@p0, 2, 'Site')", m_devName);
+            Exec("INSERT INTO DeviceInfo (DEV_TYPE, DEV_NAME, DEV_IP_STRING, CHN_INDEX, STREAM_INDEX, DEV_RTSP_PORT, DEV_RCFG_PORT) VALUES (2, @p0, '127.0.0.1', 1, 0, 554, 8000)", m_devName);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            if (m_formMain != null)
-            {
-                m_formMain.Close();
-            }
+            base.Dispose();
             Environment.SetEnvironmentVariable("DVR_DEVICE_FILE", null);
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_oldDataDirectory);
-            Directory.Delete(m_dir, true);
             // The recording folder is the test folder's name joined with ":\Record\": a folder ":"
             // beside it with MONO_IOMAP, names of their own beside it without.
             foreach (string entry in Directory.GetFileSystemEntries(Path.GetTempPath(), Path.GetFileName(m_dir) + ":*"))
@@ -74,44 +60,9 @@ namespace DigitalVideoRecorderGUI.Tests
             File.WriteAllText(m_deviceFile, "device " + m_devName + " 127.0.0.1 " + state + "\nalarm 0 1 1 1\n");
         }
 
-        private void Exec(string sql)
-        {
-            new AlarmCfgTableAdapter().GetData();
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(m_dir, "DVR.db")))
-            {
-                connection.Open();
-                SqliteCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                command.Parameters.AddWithValue("@p0", m_devName);
-                command.ExecuteNonQuery();
-            }
-        }
-
-        private static void WaitFor(Func<bool> done, int ms)
-        {
-            Stopwatch clock = Stopwatch.StartNew();
-            while (!done() && (clock.ElapsedMilliseconds < ms))
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        /// <summary>
-        /// Starts the main window and opens the live preview from its menu.
-        /// </summary>
         private PreviewMdi OpenPreview()
         {
-            m_formMain = new FormMain();
-            m_formMain.Show();
-            PreviewMdi page = (PreviewMdi)m_formMain.ShowPage((ToolStripMenuItem)m_formMain.MainMenuStrip.Items["toolStripMenuItemPreview"]);
-            Application.DoEvents();
-            return page;
+            return (PreviewMdi)OpenPage("toolStripMenuItemPreview");
         }
 
         /// <summary>

@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Drawing;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Threading;
 using System.Windows.Forms;
 using DigitalVideoRecorderGUI.DVRDataSetTableAdapters;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace DigitalVideoRecorderGUI.Tests
@@ -19,40 +16,29 @@ namespace DigitalVideoRecorderGUI.Tests
     /// database and in the device file that the alarm library and the plug-in stand-in read, with
     /// recordings on the day searched, the day before and another channel.
     /// </summary>
-    [Collection("Database")]
-    public class RemotePlayBackTests : IDisposable
+    public class RemotePlayBackTests : DatabaseTest
     {
         private static int s_count;
         private static readonly DateTime Day = new DateTime(2024, 1, 2);
         // Seconds from 1970-01-01 to the day searched, as the page asks the library.
         private static readonly uint DaySec = (uint)(Day - new DateTime(1970, 1, 1)).TotalSeconds;
-        private readonly object m_oldDataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory");
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         private readonly string m_devName = "rcam" + (++s_count);
         private readonly string m_deviceFile;
-        private FormMain m_formMain;
 
         public RemotePlayBackTests()
         {
-            Directory.CreateDirectory(m_dir);
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_dir);
             new Para();
             m_deviceFile = Path.Combine(m_dir, "devices.txt");
             WriteDevices("online");
             Environment.SetEnvironmentVariable("DVR_DEVICE_FILE", m_deviceFile);
-            Exec("INSERT INTO MonitorArea (NodeName, NodeType, NodeParent) VALUES ('Site', 0, ''), (@p0, 2, 'Site')");
-            Exec("INSERT INTO DeviceInfo (DEV_TYPE, DEV_NAME, DEV_IP_STRING, CHN_INDEX, STREAM_INDEX, DEV_RTSP_PORT, DEV_RCFG_PORT) VALUES (2, @p0, '127.0.0.1', 1, 0, 554, 8000)");
+            Exec("INSERT INTO MonitorArea (NodeName, NodeType, NodeParent) VALUES ('Site', 0, ''), (@p0, 2, 'Site')", m_devName);
+            Exec("INSERT INTO DeviceInfo (DEV_TYPE, DEV_NAME, DEV_IP_STRING, CHN_INDEX, STREAM_INDEX, DEV_RTSP_PORT, DEV_RCFG_PORT) VALUES (2, @p0, '127.0.0.1', 1, 0, 554, 8000)", m_devName);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            if (m_formMain != null)
-            {
-                m_formMain.Close();
-            }
+            base.Dispose();
             Environment.SetEnvironmentVariable("DVR_DEVICE_FILE", null);
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_oldDataDirectory);
-            Directory.Delete(m_dir, true);
         }
 
         /// <summary>
@@ -73,49 +59,14 @@ namespace DigitalVideoRecorderGUI.Tests
             return "record " + chn + " " + start + " " + stop + " 0\n";
         }
 
-        private void Exec(string sql)
-        {
-            new AlarmCfgTableAdapter().GetData();
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(m_dir, "DVR.db")))
-            {
-                connection.Open();
-                SqliteCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                command.Parameters.AddWithValue("@p0", m_devName);
-                command.ExecuteNonQuery();
-            }
-        }
-
-        private static void WaitFor(Func<bool> done, int ms)
-        {
-            Stopwatch clock = Stopwatch.StartNew();
-            while (!done() && (clock.ElapsedMilliseconds < ms))
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
         private static void Raise(Control control, string onEvent, EventArgs e)
         {
             typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
-        /// <summary>
-        /// Starts the main window and opens remote playback from its menu.
-        /// </summary>
         private FormRemotePlayBack OpenPage()
         {
-            m_formMain = new FormMain();
-            m_formMain.Show();
-            FormRemotePlayBack page = (FormRemotePlayBack)m_formMain.ShowPage((ToolStripMenuItem)m_formMain.MainMenuStrip.Items["toolStripMenuItemRemotePlayBack"]);
-            Application.DoEvents();
-            return page;
+            return (FormRemotePlayBack)OpenPage("toolStripMenuItemRemotePlayBack");
         }
 
         /// <summary>

@@ -1,11 +1,8 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using DigitalVideoRecorderGUI.DVRDataSetTableAdapters;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace DigitalVideoRecorderGUI.Tests
@@ -14,51 +11,26 @@ namespace DigitalVideoRecorderGUI.Tests
     /// The remote VoD and dynamic analysis pages as the main window shows them, on a new database
     /// in a temporary folder.
     /// </summary>
-    [Collection("Database")]
-    public class RemoteVoDAndDynamicAnalysisTests : IDisposable
+    public class RemoteVoDAndDynamicAnalysisTests : DatabaseTest
     {
-        private readonly object m_oldDataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory");
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        private readonly FormMain m_main;
         private static readonly string[][] s_pages = {
             new[] { "toolStripMenuItemRemoteVoD", "FormRemoteVoD" },
             new[] { "toolStripMenuItemDynamicAnalysis", "FormDynamicAnalysis" } };
 
         public RemoteVoDAndDynamicAnalysisTests()
         {
-            Directory.CreateDirectory(m_dir);
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_dir);
-            new GroupingTableAdapter().Fill(new DVRDataSet().Grouping);
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(m_dir, "DVR.db")))
-            {
-                connection.Open();
-                foreach (string name in new[] { "Lobby", "Yard" })
-                {
-                    SqliteCommand command = connection.CreateCommand();
-                    command.CommandText = "INSERT INTO Grouping (GroupName) VALUES (@p0)";
-                    command.Parameters.AddWithValue("@p0", name);
-                    command.ExecuteNonQuery();
-                }
-            }
-            m_main = new FormMain();
-            m_main.Show();
+            Exec("INSERT INTO Grouping (GroupName) VALUES (@p0), (@p1)", "Lobby", "Yard");
+            ShowMain();
             Application.DoEvents();
-        }
-
-        public void Dispose()
-        {
-            m_main.Dispose();
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_oldDataDirectory);
-            Directory.Delete(m_dir, true);
         }
 
         [Fact]
         public void LayoutButtonsShowTheirWindowsInTheirPlaces()
         {
             Form page = Open("toolStripMenuItemRemoteVoD", "FormRemoteVoD");
-            FormVideo[] videos = Get<FormVideo[]>(page, "videoVoD");
+            FormVideo[] videos = Field<FormVideo[]>(page, "videoVoD");
             PictureBox top = Find<PictureBox>(page, "pictureBoxSoftDecoding");
-            int height = Get<int>(page, "m_nHeightVideosArea");
+            int height = Field<int>(page, "m_nHeightVideosArea");
             Point origin = new Point(top.Left + 2, top.Bottom + 2);
             // Laid out in Shown at the page's docked size, so the strip with the buttons fits.
             Assert.Equal(top.Width, Find<Panel>(page, "panelPlaybackControlStrip").Width);
@@ -82,7 +54,7 @@ namespace DigitalVideoRecorderGUI.Tests
         public void FullScreenHidesTheLeftPanelAndComesBack()
         {
             Form page = Open("toolStripMenuItemRemoteVoD", "FormRemoteVoD");
-            FormVideo[] videos = Get<FormVideo[]>(page, "videoVoD");
+            FormVideo[] videos = Field<FormVideo[]>(page, "videoVoD");
             SplitContainer left = Find<SplitContainer>(page, "splitContainerCenterLeft");
             PictureBox top = Find<PictureBox>(page, "pictureBoxSoftDecoding");
             Panel strip = Find<Panel>(page, "panelPlaybackControlStrip");
@@ -92,7 +64,7 @@ namespace DigitalVideoRecorderGUI.Tests
             Assert.False(left.Visible);
             Assert.Equal(page.Width, strip.Width);
             Assert.Equal(new Point(2, top.Bottom + 2), videos[0].Location);
-            Assert.Equal(left.Height - strip.Height - top.Height - 4, Get<int>(page, "m_nHeightVideosArea"));
+            Assert.Equal(left.Height - strip.Height - top.Height - 4, Field<int>(page, "m_nHeightVideosArea"));
 
             Raise(fullScreen, "OnClick", EventArgs.Empty);
             Assert.True(left.Visible);
@@ -121,14 +93,14 @@ namespace DigitalVideoRecorderGUI.Tests
                 Form page = Open(item[0], item[1]);
                 Button search = Find<Button>(page, "buttonSearch");
                 search.PerformClick();
-                MsgBox msg = Get<MsgBox>(page, "m_formMsg");
+                MsgBox msg = Field<MsgBox>(page, "m_formMsg");
                 Assert.True(msg.Visible);
                 Assert.Equal("Please select a channel to search!", msg.Controls["labelMsg"].Text);
 
                 ((Button)msg.Controls["buttonClose"]).PerformClick();
                 Assert.True(msg.m_bClosed);
                 search.PerformClick();
-                MsgBox again = Get<MsgBox>(page, "m_formMsg");
+                MsgBox again = Field<MsgBox>(page, "m_formMsg");
                 Assert.NotSame(msg, again);
                 Assert.True(again.Visible);
                 again.Close();
@@ -160,19 +132,13 @@ namespace DigitalVideoRecorderGUI.Tests
 
         private Form Open(string item, string page)
         {
-            m_main.MainMenuStrip.Items[item].PerformClick();
-            Application.DoEvents();
-            return (Form)m_main.Controls.Find(page, true)[0];
+            ShowPage(item);
+            return (Form)m_formMain.Controls.Find(page, true)[0];
         }
 
         private static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
-        }
-
-        private static T Get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
         }
 
         private static void Raise(Control c, string method, EventArgs e)

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DigitalVideoRecorderGUI.DVRDataSetTableAdapters;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace DigitalVideoRecorderGUI.Tests
@@ -14,55 +13,17 @@ namespace DigitalVideoRecorderGUI.Tests
     /// The settings and log pages as the main window shows them, and the main window's recording
     /// clean-up, each test on a new database in its own temporary folder.
     /// </summary>
-    [Collection("Database")]
-    public class SettingsPagesTests : IDisposable
+    public class SettingsPagesTests : DatabaseTest
     {
-        private readonly object m_oldDataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory");
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        private readonly FormMain m_main;
-
         public SettingsPagesTests()
         {
-            Directory.CreateDirectory(m_dir);
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_dir);
-            m_main = new FormMain();
-            m_main.Show();
+            ShowMain();
             Application.DoEvents();
-        }
-
-        public void Dispose()
-        {
-            m_main.Close();
-            AppDomain.CurrentDomain.SetData("DataDirectory", m_oldDataDirectory);
-            Directory.Delete(m_dir, true);
-        }
-
-        private Form ShowPage(string itemName)
-        {
-            Form page = m_main.ShowPage((ToolStripMenuItem)m_main.MainMenuStrip.Items[itemName]);
-            Application.DoEvents();
-            return page;
         }
 
         private static T Get<T>(Control page, string name) where T : Control
         {
             return (T)page.Controls.Find(name, true).Single();
-        }
-
-        private void Exec(string sql, params object[] values)
-        {
-            new AlarmCfgTableAdapter().GetData();
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(m_dir, "DVR.db")))
-            {
-                connection.Open();
-                SqliteCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    command.Parameters.AddWithValue("@p" + i, values[i]);
-                }
-                command.ExecuteNonQuery();
-            }
         }
 
         /// <summary>Runs action, closing the message boxes it shows, and counts them.</summary>
@@ -103,7 +64,7 @@ namespace DigitalVideoRecorderGUI.Tests
 
             config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             Assert.Equal("3", config.AppSettings.Settings["SkinMode"].Value);
-            Assert.Equal(CSharpWin.SkinFormColorTable.gcclr_SkinMode3CaptionActive, m_main.Renderer.ColorTable.CaptionActive);
+            Assert.Equal(CSharpWin.SkinFormColorTable.gcclr_SkinMode3CaptionActive, m_formMain.Renderer.ColorTable.CaptionActive);
         }
 
         [Fact]
@@ -119,7 +80,7 @@ namespace DigitalVideoRecorderGUI.Tests
             DVRDataSet.AlarmCfgRow row = new AlarmCfgTableAdapter().GetData()[0];
             Assert.Equal(new[] { 1, 0, 1, 1 }, new[] { row.DetectAlm, row.MotionAlm, row.DiskFullAlm, row.DevOffLineAlm });
             // A motion alarm no longer sounds.
-            CAlarmOpera alarmOpera = (CAlarmOpera)typeof(FormMain).GetField("m_almOpera", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_main);
+            CAlarmOpera alarmOpera = Field<CAlarmOpera>(m_formMain, "m_almOpera");
             alarmOpera.AlmVoiceMotion(true);
             Assert.False(alarmOpera.IsAlarmSounding());
         }
@@ -224,7 +185,7 @@ namespace DigitalVideoRecorderGUI.Tests
         private void CleanUpRecordings(int minCircleSpace)
         {
             new RecordCfgTableAdapter().UpdateAllCfg("/", 0, minCircleSpace, "/", 600, "Record");
-            object manage = typeof(FormMain).GetField("m_circleRecordManage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_main);
+            object manage = Field<object>(m_formMain, "m_circleRecordManage");
             manage.GetType().GetMethod("m_timer_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(manage, new object[] { null, EventArgs.Empty });
         }
 
