@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
-using System.Threading;
 using System.Windows.Forms;
 using AxJalneVan;
 using Xunit;
@@ -85,16 +84,6 @@ namespace DigitalVideoRecorderGUI.Tests
             }
         }
 
-        private static void PumpUntil(Func<bool> done, int ms)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && (watch.ElapsedMilliseconds < ms))
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
         [Fact]
         public void ConnectsShowsRecordsSavesAndPassesAPress()
         {
@@ -105,7 +94,7 @@ namespace DigitalVideoRecorderGUI.Tests
             string avi = Path.Combine(dir, "cam1_0.avi");
             Assert.NotEqual(0, plugin.StartRecord(Path.Combine(dir, "missing", "cam1_0.avi")));
             Assert.Equal(0, plugin.StartRecord(avi));
-            PumpUntil(() => false, 1000);
+            DatabaseTest.WaitFor(() => false, 1000);
             plugin.StopRecord();
             string[] frames = File.ReadAllLines(avi);
             Assert.InRange(frames.Length, 3, 7);
@@ -150,7 +139,7 @@ namespace DigitalVideoRecorderGUI.Tests
 
             // Two seconds at speed 2 (four times normal) take half a second.
             Stopwatch watch = Stopwatch.StartNew();
-            PumpUntil(() => ended != null, 3000);
+            DatabaseTest.WaitFor(() => ended != null, 3000);
             Assert.Equal(avi, ended);
             Assert.InRange(watch.ElapsedMilliseconds, 300, 1500);
             Assert.Equal(0, plugin.GetReplayStatus());
@@ -163,12 +152,12 @@ namespace DigitalVideoRecorderGUI.Tests
             Assert.Equal(0, FENVIRIOAlarm_registerCallbacks(status, usrMsg, report, alarm));
 
             Assert.Equal(0, FENVIRIOAlarm_getRemoteFileList("cam1", 0, 0, 0, 3000));
-            PumpUntil(() => Heard("report").Count >= 2, 3000);
+            DatabaseTest.WaitFor(() => Heard("report").Count >= 2, 3000);
             Assert.Equal(new[] { "report cam1 0 0 0 1000 2000", "report cam1 0 0 65535 0 3000" }, Heard("report"));
 
             // The alarm goes on as the channel connects and off a second later.
             Assert.Equal(0, FENVIRIOAlarm_usrTransportUsrMsg("cam1", "", 0, 257));
-            PumpUntil(() => Heard("alarm").Count >= 2, 3000);
+            DatabaseTest.WaitFor(() => Heard("alarm").Count >= 2, 3000);
             Assert.Equal(new[] { "alarm cam1 0 1 1", "alarm cam1 0 1 0" }, Heard("alarm"));
             FENVIRIOAlarm_usrTransportUsrMsg("cam1", "", 0, 258);
         }
