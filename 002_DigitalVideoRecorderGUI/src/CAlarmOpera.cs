@@ -50,14 +50,9 @@ namespace DigitalVideoRecorderGUI
             }
         }
 
-        public bool IsAlarmSounding()
-        {
-            return m_bMotionOn || m_bDetectOn;
-        }
-
         private void UpdateLoop()
         {
-            if (IsAlarmSounding())
+            if (m_bMotionOn || m_bDetectOn)
             {
                 m_player.PlayLooping();
             }

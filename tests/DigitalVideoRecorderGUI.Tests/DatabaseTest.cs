@@ -80,6 +80,12 @@ namespace DigitalVideoRecorderGUI.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
+        /// <summary>Whether the alarm sound is on (a motion or detector alarm is sounding).</summary>
+        protected static bool Sounding(CAlarmOpera almOpera)
+        {
+            return Field<bool>(almOpera, "m_bMotionOn") || Field<bool>(almOpera, "m_bDetectOn");
+        }
+
         /// <summary>Shows a new main window.</summary>
         protected void ShowMain()
         {

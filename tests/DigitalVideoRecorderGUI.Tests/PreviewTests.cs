@@ -188,11 +188,11 @@ namespace DigitalVideoRecorderGUI.Tests
             CAlarmOpera almOpera = new CAlarmOpera();
 
             almOpera.AlmVoiceDetect(true);
-            Assert.False(almOpera.IsAlarmSounding());
+            Assert.False(Sounding(almOpera));
             almOpera.AlmVoiceMotion(true);
-            Assert.True(almOpera.IsAlarmSounding());
+            Assert.True(Sounding(almOpera));
             almOpera.AlmVoiceMotion(false);
-            Assert.False(almOpera.IsAlarmSounding());
+            Assert.False(Sounding(almOpera));
         }
     }
 }

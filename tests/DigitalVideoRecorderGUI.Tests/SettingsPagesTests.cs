@@ -82,7 +82,7 @@ namespace DigitalVideoRecorderGUI.Tests
             // A motion alarm no longer sounds.
             CAlarmOpera alarmOpera = Field<CAlarmOpera>(m_formMain, "m_almOpera");
             alarmOpera.AlmVoiceMotion(true);
-            Assert.False(alarmOpera.IsAlarmSounding());
+            Assert.False(Sounding(alarmOpera));
         }
 
         [Fact]
