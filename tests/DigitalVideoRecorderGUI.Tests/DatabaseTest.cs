@@ -80,6 +80,12 @@ namespace DigitalVideoRecorderGUI.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
+        /// <summary>Calls a control's protected On... method, as the event would.</summary>
+        protected static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
         /// <summary>Whether the alarm sound is on (a motion or detector alarm is sounding).</summary>
         protected static bool Sounding(CAlarmOpera almOpera)
         {

@@ -55,11 +55,6 @@ namespace DigitalVideoRecorderGUI.Tests
                 date, time, type, chn);
         }
 
-        private static void Raise(Control control, string method, EventArgs e)
-        {
-            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-        }
-
         private void Click(string control)
         {
             Raise(Field<Control>(m_page, control), "OnClick", EventArgs.Empty);

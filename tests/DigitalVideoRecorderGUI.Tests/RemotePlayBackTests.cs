@@ -59,11 +59,6 @@ namespace DigitalVideoRecorderGUI.Tests
             return "record " + chn + " " + start + " " + stop + " 0\n";
         }
 
-        private static void Raise(Control control, string onEvent, EventArgs e)
-        {
-            typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-        }
-
         private FormRemotePlayBack OpenPage()
         {
             return (FormRemotePlayBack)OpenPage("toolStripMenuItemRemotePlayBack");

@@ -140,10 +140,5 @@ namespace DigitalVideoRecorderGUI.Tests
         {
             return (T)parent.Controls.Find(name, true)[0];
         }
-
-        private static void Raise(Control c, string method, EventArgs e)
-        {
-            c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
-        }
     }
 }
