@@ -52,9 +52,12 @@ namespace DigitalVideoRecorderGUI
                         ii.StateImageIndex = 0;
                         treeView_monitor.Nodes.Add(ii);
                     }
-                    else if ((int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEVICE == dd[i].NodeType)
+                    else if ((int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEVICE == dd[i].NodeType
+                        || (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.NVR == dd[i].NodeType
+                        || (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.SUB_AREA == dd[i].NodeType)
                     {
                         //是设备
+                        // Sub-areas and NVRs are placed under their parent in the same way.
                         ii.ImageIndex = 0;
                         ii.SelectedImageIndex = 0;
                         ii.StateImageIndex = 0;
@@ -82,9 +85,9 @@ namespace DigitalVideoRecorderGUI
                     }
                     else if ((int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEVICE_ERR == dd[i].NodeType)
                     {
-                        ii.ImageIndex = 2;
-                        ii.SelectedImageIndex = 2;
-                        ii.StateImageIndex = 2;
+                        ii.ImageIndex = 4;
+                        ii.SelectedImageIndex = 4;
+                        ii.StateImageIndex = 4;
                         ii.Tag = dd[i].NodeType;
                         TreeNode gg = MyDef.FindNodeExt(treeView_monitor.TopNode, dd[i].NodeParent);
                         if (gg != null)

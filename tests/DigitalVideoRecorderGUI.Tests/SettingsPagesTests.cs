@@ -111,6 +111,23 @@ namespace DigitalVideoRecorderGUI.Tests
             Assert.True(browser.ScriptErrorsSuppressed);
         }
 
+        [Fact]
+        public void DeviceTreeHangsSubAreasAndNvrsUnderTheirParentsAndMarksDevicesInError()
+        {
+            string area = "INSERT INTO MonitorArea (NodeName, NodeType, NodeParent) VALUES (@p0, @p1, @p2)";
+            Exec(area, "site", 0, "");
+            Exec(area, "floor", 1, "site");
+            Exec(area, "cam", 2, "floor");
+            Exec(area, "nvr", 3, "floor");
+            Exec(area, "broken", (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEVICE_ERR, "site");
+
+            TreeView tree = Get<TreeView>(ShowPage("toolStripMenuItemDeviceConfig"), "treeView_monitor");
+
+            Assert.Equal(new[] { "floor", "broken" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal(new[] { "cam", "nvr" }, tree.Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal((int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_ERR, tree.Nodes[0].Nodes[1].ImageIndex);
+        }
+
         private static DVRDataSet.RecordCfgRow StoredRecordCfg()
         {
             DVRDataSet.RecordCfgDataTable table = new DVRDataSet.RecordCfgDataTable();
