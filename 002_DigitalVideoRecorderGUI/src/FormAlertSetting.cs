@@ -78,9 +78,10 @@ namespace DigitalVideoRecorderGUI
                     m_almCfgValue[3] = dt[0].DevOffLineAlm;
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-                // If loading fails, the group box is left exactly as it was, not rebuilt.
+                // If loading fails, the user is told and the group box is left as it was.
+                MessageBox.Show(ex.Message);
                 return;
             }
 
@@ -153,12 +154,12 @@ namespace DigitalVideoRecorderGUI
                 AlarmCfgTableAdapter  AlarmCfgTableAdapterTmp = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.AlarmCfgTableAdapter();
                 AlarmCfgTableAdapterTmp.UpdateById(m_almCfgValue[0], m_almCfgValue[1], m_almCfgValue[2], m_almCfgValue[3], 1);
                 // The alarm handler is notified only after the update returns without throwing. On
-                // failure, neither happens and the error is dropped.
+                // failure the user is told instead.
                 m_almOpera.ConfigChanged();
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-                
+                MessageBox.Show(ex.Message);
             }
 
         }

@@ -128,6 +128,15 @@ namespace DigitalVideoRecorderGUI.Tests
             Assert.Equal((int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_ERR, tree.Nodes[0].Nodes[1].ImageIndex);
         }
 
+        [Fact]
+        public void AlarmSwitchesThatCannotBeStoredAreReported()
+        {
+            Form page = ShowPage("toolStripMenuItemAlertSetting");
+            Exec("CREATE TRIGGER refuse BEFORE UPDATE ON AlarmCfg BEGIN SELECT RAISE(ABORT, 'refused'); END");
+
+            Assert.Equal(1, MessageBoxesShownBy(Get<Button>(page, "buttonSaveAlmCfg").PerformClick));
+        }
+
         private static DVRDataSet.RecordCfgRow StoredRecordCfg()
         {
             DVRDataSet.RecordCfgDataTable table = new DVRDataSet.RecordCfgDataTable();
