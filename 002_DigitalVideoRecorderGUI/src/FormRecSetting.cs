@@ -58,10 +58,14 @@ namespace DigitalVideoRecorderGUI
             {
                 rcta.Fill(rcdt);
                 // The configuration is read from the first row. If the table is empty this throws,
-                // and the catch leaves the fields unchanged.
+                // and the catch shows the error and leaves the fields unchanged.
                 string driveSelect = rcdt[0].DriveSelect;
-                // This runs on every show and hide, so the old check boxes are removed before the
-                // drives are listed again.
+                // This runs on every show and hide, so the old check boxes are disposed and removed
+                // before the drives are listed again.
+                for (int i = groupBoxChooseDisk.Controls.Count - 1; i >= 0; i--)
+                {
+                    groupBoxChooseDisk.Controls[i].Dispose();
+                }
                 groupBoxChooseDisk.Controls.Clear();
                 Point startP = new Point(15, 15);
                 foreach (DriveInfo drive in DriveInfo.GetDrives())
@@ -104,6 +108,7 @@ namespace DigitalVideoRecorderGUI
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
