@@ -21,9 +21,9 @@ namespace DigitalVideoRecorderGUI
 		/// </summary>
 		private bool m_bCollapsed = true;
 		/// <summary>
-		/// Vertical offset in pixels for the filter controls and the splitter. The same value is
-		/// added when expanding and subtracted when collapsing. Controls return to their designer
-		/// positions only if it stays the same between the two.
+		/// Vertical offset in pixels for the filter controls and the splitter: the height of one
+		/// filter row, set after InitializeComponent from the designer's query-mode and main-type
+		/// rows. The same value is added when expanding and subtracted when collapsing.
 		/// </summary>
 		private int m_nDistanceVMove;
 		private IContainer components;
@@ -65,6 +65,7 @@ namespace DigitalVideoRecorderGUI
 			// survives it.
 			FormBorderStyle = FormBorderStyle.None;
 			InitializeComponent();
+			m_nDistanceVMove = comboBoxMainType.Location.Y - comboBoxQueryMode.Location.Y;
 		}
 
 		/// <summary>
@@ -262,8 +263,9 @@ namespace DigitalVideoRecorderGUI
 						comboBoxQueryMode.Show();
 						labelMainType.Show();
 						comboBoxMainType.Show();
-						// Type and time filters start disabled, the same state comboBoxQueryMode
-						// sets for index 0.
+						// Type and time filters start disabled, the state comboBoxQueryMode sets for
+						// index 0, which it is set back to.
+						comboBoxQueryMode.SelectedIndex = 0;
 						comboBoxMainType.Enabled = false;
 						dateTimePickerBeginDate.Enabled = false;
 						dateTimePickerEndDate.Enabled = false;
@@ -282,7 +284,7 @@ namespace DigitalVideoRecorderGUI
 
 						m_bCollapsed = false;
 
-						treeViewLog.Show();
+						treeViewMonitorArea.Show();
 						treeViewUser.Hide();
 
 						break;

@@ -187,9 +187,13 @@ namespace DigitalVideoRecorderGUI.Tests
             ComboBox queryMode = Get<ComboBox>(page, "comboBoxQueryMode");
             CheckBox byUser = Get<CheckBox>(page, "checkBoxQueryByUser");
             ListView list = Get<ListView>(page, "listViewAlertEvent");
+            ComboBox childType = Get<ComboBox>(page, "comboBoxChildType");
+            int childTop = childType.Top;
 
             logType.SelectedIndex = 3;
             Assert.Equal(11, list.Columns.Count);
+            // The filters move down by one row (25 px, the designer's row pitch) for the added row.
+            Assert.Equal(childTop + 25, childType.Top);
             Assert.True(queryMode.Visible);
             Assert.False(byUser.Enabled);
             Assert.False(Get<ComboBox>(page, "comboBoxChildType").Enabled);
@@ -202,6 +206,7 @@ namespace DigitalVideoRecorderGUI.Tests
             Assert.Equal(4, list.Columns.Count);
             Assert.False(queryMode.Visible);
             Assert.True(byUser.Enabled);
+            Assert.Equal(childTop, childType.Top);
 
             byUser.Checked = true;
             Assert.True(Get<TreeView>(page, "treeViewUser").Visible);
