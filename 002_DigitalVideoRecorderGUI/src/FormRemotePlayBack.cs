@@ -228,7 +228,8 @@ namespace DigitalVideoRecorderGUI
       }
       /// <summary>
       /// Reports are matched to a pane by both device name and channel index. Pane i always fills
-      /// m_remoteFileList[i], so the list and pane indices must stay in step.
+      /// m_remoteFileList[i] with recordings and m_remoteEventList[i] with alarm events, so the
+      /// list and pane indices must stay in step.
       /// </summary>
       public void FormRemotePlayBack_devReoprt(string strDevName, uint devChnIndex, uint evtType, uint index, uint startTime, uint stopTime)
       {
@@ -268,20 +269,20 @@ namespace DigitalVideoRecorderGUI
               {
                 if (index == 0xFFFF)
                 {
-                  m_moveIncidentProcess.SetChnInfo(i, monthCalendarPlayBack.SelectionStart.ToShortDateString(), null, m_remoteFileList[i]);
+                  m_moveIncidentProcess.SetChnInfo(i, monthCalendarPlayBack.SelectionStart.ToShortDateString(), m_remoteEventList[i], null);
                   this.Invalidate();
                 }
                 else
                 {
                   if (0 == index)
                   {
-                    m_remoteFileList[i].Clear();
+                    m_remoteEventList[i].Clear();
                   }
 
                   RemoteFileInfo remoteFileInfo = new RemoteFileInfo();
                   remoteFileInfo.startTime = (int)startTime % (3600 * 24);
                   remoteFileInfo.duration = (int)(stopTime - startTime) % (3600 * 24);
-                  m_remoteFileList[i].Add(remoteFileInfo);
+                  m_remoteEventList[i].Add(remoteFileInfo);
                 }
               }
             }
@@ -382,7 +383,7 @@ namespace DigitalVideoRecorderGUI
       }
       public void TreeItemUpdateDisplay(string strDevName, int chnIndex, int type)
       {
-        TreeNode devNode = MyDef.FindNodeExt(treeViewMonitorArea.TopNode, strDevName);
+        TreeNode devNode = MyDef.FindNodeExt((treeViewMonitorArea.Nodes.Count > 0) ? treeViewMonitorArea.Nodes[0] : null, strDevName);
         if (devNode != null)
         {
           if (255 == chnIndex)
@@ -566,11 +567,11 @@ namespace DigitalVideoRecorderGUI
       /// Adds checked channel nodes to m_tnReplay, walking depth first. A node showing the
       /// REP_NORMAL image counts as a channel, and any other node is searched through its children.
       /// The walk takes at most four channels, ignores channels already taken, and fills the first
-      /// free slot.
+      /// free slot; a fifth is only counted.
       /// </summary>
       private void getSelectChannel(TreeNode tn)
       {
-        if (m_selectTreeNodeCnt >= 4)
+        if (m_selectTreeNodeCnt > 4)
         {
           return;
         }
@@ -594,6 +595,8 @@ namespace DigitalVideoRecorderGUI
                 return;
               }
             }
+            // All four slots are taken: counted, so the search warns.
+            m_selectTreeNodeCnt++;
             return;
           }
         }
@@ -619,7 +622,10 @@ namespace DigitalVideoRecorderGUI
         {
           m_tnReplay[i] = null;
         }
-        getSelectChannel(treeViewMonitorArea.TopNode);
+        foreach (TreeNode rootNode in treeViewMonitorArea.Nodes)
+        {
+          getSelectChannel(rootNode);
+        }
 
         if (m_selectTreeNodeCnt > 4)
         {

@@ -206,6 +206,33 @@ namespace DigitalVideoRecorderGUI.Tests
             Assert.True(Field<TreeView>(page, "treeViewMonitorArea").Enabled);
         }
 
+        [Fact]
+        public void SearchTakesChannelsUnderEveryArea()
+        {
+            Exec("INSERT INTO MonitorArea (NodeName, NodeType, NodeParent) VALUES ('Yard', 0, ''), (@p0, 2, 'Yard')", m_devName + "y");
+            Exec("INSERT INTO DeviceInfo (DEV_TYPE, DEV_NAME, DEV_IP_STRING, CHN_INDEX, STREAM_INDEX, DEV_RTSP_PORT) VALUES (2, @p0, '127.0.0.2', 1, 0, 554)", m_devName + "y");
+            FormRemotePlayBack page = OpenPage();
+
+            Field<TreeView>(page, "treeViewMonitorArea").Nodes[1].Nodes[0].Nodes[0].Checked = true;
+            Field<Button>(page, "buttonSearch").PerformClick();
+
+            Assert.Equal(m_devName + "y", Pane(page, 0).GetDeviceInfo().strName);
+        }
+
+        [Fact]
+        public void AlarmReportsFillTheEventListAndLeaveTheRecordings()
+        {
+            FormRemotePlayBack page = OpenPage();
+            Search(page);
+
+            page.FormRemotePlayBack_devReoprt(m_devName, 0, 2, 0, DaySec + 7200, DaySec + 7230);
+            page.FormRemotePlayBack_devReoprt(m_devName, 0, 2, 0xFFFF, DaySec, DaySec + 86400);
+
+            Assert.Equal(new[] { "3600+39600", "50400+3600" }, Timeline(page, 0));
+            List<RemoteFileInfo> events = Field<List<RemoteFileInfo>[]>(TimelineOf(page), "m_lstRemoteEventInfo")[0];
+            Assert.Equal(new[] { "7200+30" }, events.Select(r => r.startTime + "+" + r.duration));
+        }
+
         /// <summary>
         /// Index 0 starts the pane's list anew, later indexes append, times are folded into the
         /// day, reports of a channel not shown are left out, and 0xFFFF hands the list to the
