@@ -87,14 +87,14 @@ namespace DigitalVideoRecorderGUI
         //设置timeline的尺寸
         private void SetTimelineAreaWidth()
         {
-            // The remainder is added to the left column so the remaining width divides evenly into
-            // m_TimeLineBlockCnt blocks. For example, a width of 500 gives 420 % 12 = 0, but 505
-            // gives 5, so the column grows to 85. The adjustment builds up, because the field is
-            // changed in place on every call.
-            m_TimeLineForntWidth += (m_Rect.Width - m_TimeLineForntWidth) % m_TimeLineBlockCnt;
-            // The same adjustment lets the height below the header split evenly into 4 channel
-            // rows.
-            m_TimeLineHeadHeight += (m_Rect.Height - m_TimeLineHeadHeight) % 4;
+            // The remainder is added to the 80 px left column so the remaining width divides evenly
+            // into m_TimeLineBlockCnt blocks. For example, a width of 500 gives 420 % 12 = 0, but 505
+            // gives 5, so the column is 85. Each call starts again from 80, so resizing does not
+            // add up.
+            m_TimeLineForntWidth = 80 + (m_Rect.Width - 80) % m_TimeLineBlockCnt;
+            // The same adjustment of the 30 px header lets the height below it split evenly into 4
+            // channel rows.
+            m_TimeLineHeadHeight = 30 + (m_Rect.Height - 30) % 4;
             m_TimeLineStartPos = m_Rect.Left + m_TimeLineForntWidth;
             m_TimeLineTopPos = m_Rect.Top + m_TimeLineHeadHeight;
             m_TimeLinemiddlePos = m_TimeLineStartPos + (m_Rect.Width - m_TimeLineForntWidth) / 2;
@@ -167,6 +167,7 @@ namespace DigitalVideoRecorderGUI
             // filled up to the maximum offset.
             endSec = baseSec + perBlockSec + perStepSec * 12;
 
+            Font font = new System.Drawing.Font("arial", 8, FontStyle.Regular);
             while (startSec <= endSec)
             {
                 x = m_Rect.Left + m_TimeLineForntWidth + offset;
@@ -175,13 +176,14 @@ namespace DigitalVideoRecorderGUI
                 // TimeSpan.Hours wraps at 24, so seconds past one day are shown as the next day's
                 // hours.
                 span = new TimeSpan(0, 0, startSec);
-                graph.DrawString(span.Hours.ToString("00") + ":" + span.Minutes.ToString("00"), new System.Drawing.Font("arial", 8, FontStyle.Regular),
+                graph.DrawString(span.Hours.ToString("00") + ":" + span.Minutes.ToString("00"), font,
                     Brushes.Gray, new PointF(x - 12, m_Rect.Top + 10));
                 graph.DrawLine(Pens.DimGray, new PointF(x, y), new PointF(x, y2));
 
                 startSec += perStepSec;
                 offset += dis;
             }
+            font.Dispose();
         }
         //绘制竖划线
         private void DrawDenoteLine(Graphics graph)
@@ -189,6 +191,7 @@ namespace DigitalVideoRecorderGUI
             Pen pen = new Pen(Color.Yellow, 2.0f);
             pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
             graph.DrawLine(pen, m_TimeLinemiddlePos, m_Rect.Top + m_TimeLineHeadHeight, m_TimeLinemiddlePos, m_Rect.Bottom);
+            pen.Dispose();
         }
         //直绘线上面的文字
         private void DrawDenoteLineText(Graphics graph)
@@ -216,12 +219,13 @@ namespace DigitalVideoRecorderGUI
             {
                 // This centres the title in its row, using a half font height of 8 px.
                 z = x + y * i + (y / 2 - m_HalfTextFontHeight);
-                // The title is drawn at absolute x = 20, not relative to m_Rect.Left.
-                graph.DrawString(m_strChannelTitle[i], m_textFont, Brushes.SkyBlue, new PointF(20, z));
+                // The title is drawn 20 px into the left column.
+                graph.DrawString(m_strChannelTitle[i], m_textFont, Brushes.SkyBlue, new PointF(m_Rect.Left + 20, z));
                 graph.DrawLine(pen, m_Rect.Left, x + y * i, m_Rect.Right, x + y * i);
             }
             // The fifth line closes the bottom of the last channel row.
             graph.DrawLine(pen, m_Rect.Left, x + y * 4, m_Rect.Right, x + y * 4);
+            pen.Dispose();
         }
         //绘制本地录像文件的区域
         private void DrawLocalFileArea(Graphics graph)

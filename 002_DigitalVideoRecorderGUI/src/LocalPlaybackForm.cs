@@ -434,8 +434,8 @@ namespace DigitalVideoRecorderGUI
         private void getSelectChannel(TreeNode tn)
         {
             if (null == tn) return;
-            // Once four channels are held, further checked channels are ignored in tree order.
-            if (m_selectTreeNodeCnt >= 4) return;
+            // Once a fifth checked channel is counted, the walk stops and the search refuses it.
+            if (m_selectTreeNodeCnt > 4) return;
             // Image index 5 marks a channel node because it is the only index given to channels
             // when the tree is built.
             if (5 == tn.ImageIndex)
@@ -456,6 +456,8 @@ namespace DigitalVideoRecorderGUI
                             return;
                         }
                     }
+                    // All four slots are taken: counted, so the search warns.
+                    m_selectTreeNodeCnt++;
                 }
             }
             else
@@ -474,7 +476,10 @@ namespace DigitalVideoRecorderGUI
             if (m_bReplaying) return;
             StopReplayAndRelease();
       
-            getSelectChannel(this.treeViewMonitorArea.TopNode);
+            foreach (TreeNode rootNode in this.treeViewMonitorArea.Nodes)
+            {
+                getSelectChannel(rootNode);
+            }
             if(m_selectTreeNodeCnt > 4)
             {
                 MessageBox.Show(Para.MsgBoxString1 + " " + m_selectTreeNodeCnt);
@@ -513,6 +518,7 @@ namespace DigitalVideoRecorderGUI
                     cnt++;
                 }
             }
+            UpdateReplaySpeedRange();
 
             DVRDataSetTableAdapters.RecordInfoTableAdapter recordInfoTa = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.RecordInfoTableAdapter();
             DVRDataSetTableAdapters.ALARMLOGTableAdapter alarmLogTa = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.ALARMLOGTableAdapter();
@@ -544,8 +550,9 @@ namespace DigitalVideoRecorderGUI
                         }
                         
                     }
-                    catch(Exception)
+                    catch(Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                         return;
                     }
 

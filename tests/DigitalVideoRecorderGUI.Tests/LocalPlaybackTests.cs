@@ -24,8 +24,8 @@ namespace DigitalVideoRecorderGUI.Tests
             Environment.SetEnvironmentVariable("DVR_DEVICE_FILE", Path.Combine(m_dir, "devices.txt"));
             new Para();
 
-            Exec("INSERT INTO MonitorArea (NodeName, NodeType, NodeParent) VALUES ('Site', 0, ''), ('nvr1', 3, 'Site')");
-            Exec("INSERT INTO DeviceInfo (DEV_NAME, DEV_TYPE, DEV_IP_STRING, DEV_RTSP_PORT, CHN_INDEX, STREAM_INDEX) VALUES ('nvr1', 3, '127.0.0.1', 554, 4, 0)");
+            Exec("INSERT INTO MonitorArea (NodeName, NodeType, NodeParent) VALUES ('Site', 0, ''), ('nvr1', 3, 'Site'), ('Yard', 0, ''), ('nvr2', 3, 'Yard')");
+            Exec("INSERT INTO DeviceInfo (DEV_NAME, DEV_TYPE, DEV_IP_STRING, DEV_RTSP_PORT, CHN_INDEX, STREAM_INDEX) VALUES ('nvr1', 3, '127.0.0.1', 554, 4, 0), ('nvr2', 3, '127.0.0.2', 554, 1, 0)");
             // Channel 1 recorded twice on the day, with a gap; the other rows must not be found.
             AddRecord(1, Day, 3600, "a.avi");
             AddRecord(1, Day, 3700, "b.avi");
@@ -109,6 +109,29 @@ namespace DigitalVideoRecorderGUI.Tests
             Assert.Equal(new[] { "a.avi", "b.avi" }, records.Select(r => r.RecordFileName));
             Assert.Equal(new[] { 3610, 3620, 3710, 3715 }, alarms.Select(r => r.EVT_START_TIME));
             Assert.Null(Field<DVRDataSet.RecordInfoDataTable[]>(Process, "m_dtRecordInfo")[1]);
+        }
+
+        [Fact]
+        public void SearchTakesChannelsUnderEveryArea()
+        {
+            Field<TreeView>(m_page, "treeViewMonitorArea").Nodes[1].Nodes[0].Nodes[0].Checked = true;
+            Search(1);
+
+            Assert.Equal(new[] { "nvr1", "nvr2" }, m_page.m_formVideoReplay.Take(2).Select(p => p.GetDeviceInfo().strName));
+        }
+
+        [Fact]
+        public void TimelineColumnsFollowTheLastSizeOnly()
+        {
+            IncidentsTimeline timeline = new IncidentsTimeline(0);
+            timeline.SetRect(new System.Drawing.Rectangle(0, 0, 505, 203));
+            int[] first = { Field<int>(timeline, "m_TimeLineForntWidth"), Field<int>(timeline, "m_TimeLineHeadHeight") };
+
+            timeline.SetRect(new System.Drawing.Rectangle(0, 0, 510, 201));
+            timeline.SetRect(new System.Drawing.Rectangle(0, 0, 505, 203));
+
+            Assert.Equal(new[] { 85, 31 }, first);
+            Assert.Equal(first, new[] { Field<int>(timeline, "m_TimeLineForntWidth"), Field<int>(timeline, "m_TimeLineHeadHeight") });
         }
 
         [Fact]
