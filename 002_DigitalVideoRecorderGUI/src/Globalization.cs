@@ -57,13 +57,14 @@ namespace DigitalVideoRecorderGUI
                         {
                             ms.Items[i].Text = rm.GetString((control.FindForm().Name + ms.Items[i].Name), ci);
                         }
-                        // Every top-level item is cast to ToolStripMenuItem, and its drop-down
-                        // children are assumed to be ToolStripMenuItem too. A separator or other
-                        // item type makes the cast throw, and the catch below then ends the whole
-                        // call. In that case the child-control walk after this block is skipped as
-                        // well.
-                        ToolStripMenuItem sm = (ToolStripMenuItem)ms.Items[i];
-                        foreach (ToolStripMenuItem iitem in (sm as ToolStripMenuItem).DropDownItems)
+                        // Only a ToolStripMenuItem has drop-down children to visit; a separator or
+                        // other item type has none.
+                        ToolStripMenuItem sm = ms.Items[i] as ToolStripMenuItem;
+                        if (sm == null)
+                        {
+                            continue;
+                        }
+                        foreach (ToolStripItem iitem in sm.DropDownItems)
                         {
                             // Sub-items are assigned without the empty-string check used for
                             // top-level items, so whatever the lookup returns replaces their text.
@@ -108,7 +109,7 @@ namespace DigitalVideoRecorderGUI
                                                                                                 case "Label":
                                                                                                     case "Button":
                                                                                                     case "CheckBox":
-                                                                                                    case "LinkLable":
+                                                                                                    case "LinkLabel":
                                                                                                     case "PictureBox":
                                                                                                     case "TextBox":
                                                                                                     // Plain controls are translated only when they
@@ -274,8 +275,12 @@ namespace DigitalVideoRecorderGUI
                                                                                                                     // index, so the entry at index 2 of "cbType" on
                                                                                                                     // "MainForm" uses "MainFormcbType2". The resource
                                                                                                                     // file therefore needs one entry per item, in the
-                                                                                                                    // same order as the items.
-                                                                                                                    cmbb.Items[j] = rm.GetString((formName + cmbb.Name + j.ToString()), ci);
+                                                                                                                    // same order as the items; an entry without one
+                                                                                                                    // keeps its text.
+                                                                                                                    if (!string.IsNullOrEmpty(rm.GetString((formName + cmbb.Name + j.ToString()), ci)))
+                                                                                                                    {
+                                                                                                                        cmbb.Items[j] = rm.GetString((formName + cmbb.Name + j.ToString()), ci);
+                                                                                                                    }
                                                                                                                 }
                                                                                                             }
                                                                                                         }
@@ -332,10 +337,10 @@ namespace DigitalVideoRecorderGUI
                                 j = (j + 1)
                             )
                             {
-                                // An item is translated, and its sub-items visited, only when its
-                                // own entry is not an empty string. The cast that follows expects
+                                // An item is translated, and its sub-items visited, only when it has
+                                // an entry that is not an empty string. The cast that follows expects
                                 // every such item to be a ToolStripMenuItem.
-                                if ((rm.GetString((formName + cm.Items[j].Name), ci) != ""))
+                                if (!string.IsNullOrEmpty(rm.GetString((formName + cm.Items[j].Name), ci)))
                                 {
                                     cm.Items[j].Text = rm.GetString((formName + cm.Items[j].Name), ci);
                                     ToolStripMenuItem tsitem = (ToolStripMenuItem)cm.Items[j];
@@ -364,7 +369,7 @@ namespace DigitalVideoRecorderGUI
                 SetControl(control, control.Name, rm, Culture);
             }
             for (int i = 0;
-                        (i <= control.Controls.Count);
+                        (i < control.Controls.Count);
                         i = (i + 1))
             {
                 // Each child is handled inside its own try block, so an exception on one child
@@ -405,7 +410,7 @@ namespace DigitalVideoRecorderGUI
                             )
                             {
                                 {
-                                    TP.SetToolTip(tc, rm.GetString((formName + tc.TabPages[j].Name), ci));
+                                    TP.SetToolTip(tc.TabPages[j], rm.GetString((formName + tc.TabPages[j].Name), ci));
                                     SetToolTip(TP, tc, Culture);
                                 }
                             }
@@ -440,7 +445,7 @@ namespace DigitalVideoRecorderGUI
 
         /// <summary>
         /// Looks up the text under strIdentity-style key strId in the given culture and assigns it
-        /// to control.Text only when the lookup is not an empty string. Any exception from the
+        /// to control.Text only when the lookup is neither missing nor empty. Any exception from the
         /// culture constructor, the lookup or the assignment is swallowed, so a bad culture name or
         /// a missing resource leaves the control's current text untouched rather than stopping the
         /// walk over the rest of the window.
@@ -450,7 +455,7 @@ namespace DigitalVideoRecorderGUI
             try
             {
                 System.Globalization.CultureInfo ci = new System.Globalization.CultureInfo(Culture);
-                if ((rm.GetString(strId, ci) != ""))
+                if (!string.IsNullOrEmpty(rm.GetString(strId, ci)))
                 {
                     control.Text = rm.GetString(strId, ci);
                 }
