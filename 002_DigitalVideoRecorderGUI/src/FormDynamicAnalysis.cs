@@ -192,6 +192,7 @@ namespace DigitalVideoRecorderGUI
         private void FormDynamicAnalysis_Paint(object sender, PaintEventArgs e)
         {
             int i = 0;
+            Font fontWindow = new Font("Arial Unicode MS", 8f, System.Drawing.FontStyle.Bold);
             for (i = 0; i < 4; i++)
             {
                 e.Graphics.DrawLine(Pens.AliceBlue,
@@ -200,10 +201,11 @@ namespace DigitalVideoRecorderGUI
                 // The left operand is a string, so '0' is appended as a character and gives
                 // "窗口01", not a numeric sum.
                 e.Graphics.DrawString("窗口" + '0' + (i + 1).ToString(),
-                    new Font("Arial Unicode MS", 8f, System.Drawing.FontStyle.Bold),
+                    fontWindow,
                     Brushes.Red,
                     new PointF(panelPlaybackControlStrip.Left + 32, panelPlaybackControlStrip.Bottom + 36 + i * 244 / 4 + 8));
             }
+            fontWindow.Dispose();
             int tmpSec = 0;
             // Tick spacing for 12 two-hour steps. From the strip width it removes the 32 px
             // margin, the 50 px label column, the 15 px from a label to its line and 3 px at the
@@ -211,11 +213,12 @@ namespace DigitalVideoRecorderGUI
             int tmpSwith = (panelPlaybackControlStrip.Width - 32 - 50 - 15 - 3) / 12;
             Pen p = new Pen(Color.BlueViolet, 1f);
             p.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot;
+            Font fontHour = new Font("Arial Unicode MS", 8f, System.Drawing.FontStyle.Regular);
             for (i = 0; i <= 12; i++)
             {
                 TimeSpan tmpTime = new TimeSpan(0, 0, tmpSec);
                 e.Graphics.DrawString(tmpTime.Hours.ToString("00") + ":00",
-                    new Font("Arial Unicode MS", 8f, System.Drawing.FontStyle.Regular),
+                    fontHour,
                     Brushes.Yellow,
                     new PointF(panelPlaybackControlStrip.Left + 32 + 50 + i * tmpSwith, panelPlaybackControlStrip.Bottom + 18));
                 e.Graphics.DrawLine(p,
@@ -226,6 +229,8 @@ namespace DigitalVideoRecorderGUI
                 // label at 86400 s reads 00:00.
                 tmpSec += 7200;
             }
+            fontHour.Dispose();
+            p.Dispose();
         }
         private void FormDynamicAnalysis_MouseMove(object sender, MouseEventArgs e)
         {

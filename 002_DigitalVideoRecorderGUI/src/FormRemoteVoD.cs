@@ -436,6 +436,7 @@ namespace DigitalVideoRecorderGUI
                     nPosY = pointVideoPosVoD.Y + videoVoD[1].Height;
                     for (UInt16 x = 2; x < 4; x++)
                     {
+                        videoVoD[x].Size = new Size((pictureBoxSoftDecoding.Width - 4) / 5, m_nHeightVideosArea / 5);
                         videoVoD[x].Location = new Point(nPosX, nPosY);
                         videoVoD[x].Show();
                         nPosX += (pictureBoxSoftDecoding.Width - 4) / 5;
@@ -746,6 +747,7 @@ namespace DigitalVideoRecorderGUI
             {
                 return;
             }
+            Font fontWindow = new Font("Arial Unicode MS", 8, FontStyle.Bold);
             for (int m = 0; m < 4; m++)
             {
                 // The four row lines sit 36 px below the strip and 61 px (244 / 4) apart, at
@@ -753,9 +755,10 @@ namespace DigitalVideoRecorderGUI
                 // fills the band under the strip.
                 e.Graphics.DrawLine(Pens.AliceBlue, new PointF(panelPlaybackControlStrip.Left, panelPlaybackControlStrip.Bottom + 36 + m * 244 / 4),
                     new PointF(panelPlaybackControlStrip.Right, panelPlaybackControlStrip.Bottom + 36 + m * 244 / 4));
-                e.Graphics.DrawString("窗口0" + (m + 1).ToString(), new Font("Arial Unicode MS", 8, FontStyle.Bold), Brushes.Red,
+                e.Graphics.DrawString("窗口0" + (m + 1).ToString(), fontWindow, Brushes.Red,
                     new PointF(panelPlaybackControlStrip.Left + 32, panelPlaybackControlStrip.Bottom + 36 + m * 244 / 4 + 8));
             }
+            fontWindow.Dispose();
             int nSecond = 0;
             // The space left of the first mark is 32 + 50 px, plus 15 px to the first line, plus 3
             // px at the right end, and the rest is split into 12 columns of two hours each. For
@@ -764,12 +767,13 @@ namespace DigitalVideoRecorderGUI
             int nTimeLineGridWidth = (panelPlaybackControlStrip.Width - 32 - 50 - 15 - 3) / 12;
             Pen penGridDirt = new Pen(Color.BlueViolet, 1);
             penGridDirt.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot;
+            Font fontHour = new Font("Arial Unicode MS", 8, FontStyle.Regular);
             for (int nGrid = 0; nGrid <= 12; nGrid++)
             {
                 // TimeSpan.Hours drops whole days, so the thirteenth mark at 86400 s reads 00:00
                 // rather than 24:00.
                 TimeSpan tsTimeLine = new TimeSpan(0, 0, nSecond);
-                e.Graphics.DrawString(tsTimeLine.Hours.ToString("00") + ":00", new Font("Arial Unicode MS", 8, FontStyle.Regular), Brushes.Yellow,
+                e.Graphics.DrawString(tsTimeLine.Hours.ToString("00") + ":00", fontHour, Brushes.Yellow,
                     new PointF(panelPlaybackControlStrip.Left + 32 + 50 + nGrid * nTimeLineGridWidth, panelPlaybackControlStrip.Bottom + 18));
                 // Each dashed line sits 15 px right of its hour label and runs down to the bottom
                 // of the left panel, across the 280 px band kept free below the strip.
@@ -777,6 +781,8 @@ namespace DigitalVideoRecorderGUI
                     new PointF(panelPlaybackControlStrip.Left + 32 + 50 + nGrid * nTimeLineGridWidth + 15, splitContainerCenterLeft.Bottom));
                 nSecond += 7200;
             }
+            fontHour.Dispose();
+            penGridDirt.Dispose();
 
         }
 

@@ -48,6 +48,11 @@ namespace DigitalVideoRecorderGUI.Tests
             tile = new Size((top.Width - 4) / 2, height / 2);
             Assert.Equal(new[] { 0, 1, 2, 3 }, Shown(videos));
             Assert.Equal(new Rectangle(new Point(origin.X + tile.Width, origin.Y + tile.Height), tile), videos[3].Bounds);
+
+            // Fourteen: the two small tiles under tile 1 are a fifth of each side, as those below.
+            ((FormRemoteVoD)page).ArrangeVideos(14);
+            tile = new Size((top.Width - 4) / 5, height / 5);
+            Assert.Equal(new[] { tile, tile, tile }, new[] { videos[2].Size, videos[3].Size, videos[4].Size });
         }
 
         [Fact]
