@@ -690,6 +690,7 @@ namespace DigitalVideoRecorderGUI
             }
             catch (Exception)
             {
+                FormVideo_AlmOut(Para.FormVideoStr[14] + strPath + strFileName);
             }
             // A new start tick is taken only after the new file is open, so the next length check
             // measures the new file.
@@ -715,6 +716,7 @@ namespace DigitalVideoRecorderGUI
             Pen borderPen = new Pen(Color.BurlyWood, 1f);
             Graphics g = e.Graphics;
             g.DrawRectangle(borderPen, 0, 0, this.Width - 1, this.Height - 1);
+            borderPen.Dispose();
 
             if (!m_bShowTitle || (m_devInfo == null))
             {
@@ -779,11 +781,13 @@ namespace DigitalVideoRecorderGUI
             }
 
             Brush textBrush = m_bFocusFrom ? Brushes.Black : Brushes.White;
-            g.DrawString(strTitle, new Font("Arial Unicode MS", 8f, FontStyle.Bold), textBrush, new PointF(0f, 0f));
+            Font textFont = new Font("Arial Unicode MS", 8f, FontStyle.Bold);
+            g.DrawString(strTitle, textFont, textBrush, new PointF(0f, 0f));
             if (this.Width > 320)
             {
-                g.DrawString(strStatus, new Font("Arial Unicode MS", 8f, FontStyle.Bold), textBrush, new PointF((float)(this.Width / 2), 0f));
+                g.DrawString(strStatus, textFont, textBrush, new PointF((float)(this.Width / 2), 0f));
             }
+            textFont.Dispose();
         }
 
         public void SetFocusForm(bool bFocus)
@@ -921,6 +925,7 @@ namespace DigitalVideoRecorderGUI
             }
             catch (Exception ex)
             {
+                axFENVIRIOPlugin1.StopRecord();
                 FormVideo_AlmOut(Para.FormVideoStr[14] + strPath + strFileName + ex.Message);
                 return false;
             }
@@ -1045,6 +1050,7 @@ namespace DigitalVideoRecorderGUI
             }
             catch (Exception)
             {
+                axFENVIRIOPlugin1.StopRecord();
                 FormVideo_AlmOut(Para.FormVideoStr[14] + strPath + strFileName);
                 return false;
             }
@@ -1100,6 +1106,7 @@ namespace DigitalVideoRecorderGUI
             }
             catch (Exception)
             {
+                axFENVIRIOPlugin1.StopRecord();
                 FormVideo_AlmOut(Para.FormVideoStr[14] + strPath + strFileName);
                 return false;
             }
@@ -1155,6 +1162,7 @@ namespace DigitalVideoRecorderGUI
             }
             catch (Exception)
             {
+                axFENVIRIOPlugin1.StopRecord();
                 FormVideo_AlmOut(Para.FormVideoStr[14] + strPath + strFileName);
                 return false;
             }
@@ -1462,6 +1470,7 @@ namespace DigitalVideoRecorderGUI
             if (m_chnStatus.bConnetOn)
             {
                 axFENVIRIOPlugin1.Disconnect();
+                m_chnStatus.bConnetOn = false;
             }
 
             short rtspPort = (short)cfgInfo.GetDevRtspPort(m_devInfo.strIp);

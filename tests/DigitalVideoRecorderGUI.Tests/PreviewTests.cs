@@ -129,6 +129,21 @@ namespace DigitalVideoRecorderGUI.Tests
             Assert.Null(window.GetDeviceInfo());
         }
 
+        /// <summary>
+        /// The offline status as the window takes it, so an error in it reaches the test (the
+        /// library's call is posted to the window, which keeps its errors).
+        /// </summary>
+        [Fact]
+        public void OfflineStatusStopsAPreviewThatIsNotArmedWithoutError()
+        {
+            FormVideo window = ShowChannel(OpenPreview());
+
+            window.FormVideo_Status(0);
+
+            Assert.False(window.IsPreviewOn());
+            Assert.Null(window.GetDeviceInfo());
+        }
+
         [Fact]
         public void CaptureWritesThePictureOfTheSelectedWindow()
         {
