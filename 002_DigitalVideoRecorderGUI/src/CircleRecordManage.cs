@@ -13,14 +13,15 @@ namespace DigitalVideoRecorderGUI
         private Timer m_timer = new Timer();  
 
         /// <summary>
-        /// The handler is attached only when starting from stopped, so Stop then Start adds a
-        /// second handler and the cleanup runs twice per tick.
+        /// Starts only when stopped. The handler is detached before it is attached, so Stop then
+        /// Start keeps one handler.
         /// </summary>
         public void Start(int interval)
         {
             if (m_timer.Enabled == false)
             {
                 m_timer.Interval = interval;
+                m_timer.Tick -= new EventHandler(m_timer_Tick);
                 m_timer.Tick += new EventHandler(m_timer_Tick);
                 m_timer.Start();
             }

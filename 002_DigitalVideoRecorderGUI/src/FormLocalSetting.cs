@@ -41,13 +41,15 @@ namespace DigitalVideoRecorderGUI
             dlgFolder.SelectedPath = "C:\\Program Data\\Client";
 
             dlgFolder.ShowNewFolderButton = true;
+            string strPath = null;
             if (dlgFolder.ShowDialog() == DialogResult.OK)
             {
                 Console.WriteLine(dlgFolder.SelectedPath);
-                return dlgFolder.SelectedPath;
+                strPath = dlgFolder.SelectedPath;
             }
+            dlgFolder.Dispose();
 
-            return null;
+            return strPath;
         }
 
         private void buttonOpen_Click(object sender, EventArgs e)
@@ -84,12 +86,14 @@ namespace DigitalVideoRecorderGUI
         {
             FormEmailAndMultiScreen EmailAndMultiScreenSet = new FormEmailAndMultiScreen();
             EmailAndMultiScreenSet.ShowDialog();
+            EmailAndMultiScreenSet.Dispose();
         }
 
         private void buttonAdvancedSetting_Click(object sender, EventArgs e)
         {
             DlgAdvancedSettings AdvancedSettings = new DlgAdvancedSettings();
             AdvancedSettings.ShowDialog();
+            AdvancedSettings.Dispose();
         }
 
         private void buttonSave_Click(object sender, EventArgs e)

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using System.Configuration;
 
@@ -97,9 +98,10 @@ namespace DigitalVideoRecorderGUI
                         iTag = 0;
                     }
                 }
-                else if (table[i].IsLogin == true)
+                else if (table[i].IsLogin == true && table.Any(row => row.Username == strUsername && row.Password == strPassword))
                 {
                     //暂时性保存该用户退出登录
+                    // Only when this login succeeds does the other account log out.
                     adminAccountTableAdapter.Update(table[i].Username, table[i].Password, table[i].AuthorityLevel,
                                     table[i].AutoLogin, false, table[i].ID, table[i].Username, table[i].Password, table[i].AuthorityLevel,
                                     table[i].AutoLogin, table[i].IsLogin);
