@@ -39,11 +39,29 @@ namespace JalneVan
         }
 
         /// <summary>
-        /// Only suppresses finalization. Advised sinks and the connection point are left as they
-        /// are, so subscriptions end only through the remove_ accessors.
+        /// Unadvises every sink still advised and releases the connection point, so no callback
+        /// reaches a handler after the provider is disposed.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_DRSAVPluginEvents_SinkHelper tmp in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
 
