@@ -114,12 +114,8 @@ namespace DigitalVideoRecorderGUI.Tests
         [Fact]
         public void DeviceTreeHangsSubAreasAndNvrsUnderTheirParentsAndMarksDevicesInError()
         {
-            string area = "INSERT INTO MonitorArea (NodeName, NodeType, NodeParent) VALUES (@p0, @p1, @p2)";
-            Exec(area, "site", 0, "");
-            Exec(area, "floor", 1, "site");
-            Exec(area, "cam", 2, "floor");
-            Exec(area, "nvr", 3, "floor");
-            Exec(area, "broken", (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEVICE_ERR, "site");
+            Exec("INSERT INTO MonitorArea (NodeName, NodeType, NodeParent) VALUES ('site', 0, ''), ('floor', 1, 'site'), ('cam', 2, 'floor'), ('nvr', 3, 'floor'), ('broken', @p0, 'site')",
+                (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEVICE_ERR);
 
             TreeView tree = Get<TreeView>(ShowPage("toolStripMenuItemDeviceConfig"), "treeView_monitor");
 
