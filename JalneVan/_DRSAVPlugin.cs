@@ -5,13 +5,13 @@ using System.Runtime.InteropServices;
 namespace JalneVan
 {
     /// <summary>
-    /// Dispatch-only COM interface (InterfaceType 2 is InterfaceIsIDispatch), so every call is
-    /// late-bound through IDispatch::Invoke by DispId. The DispId values, not the member order,
+    /// Dispatch-only COM interface, so every call is late-bound through IDispatch::Invoke by
+    /// DispId. The DispId values, not the member order,
     /// must match the control's type library; changing one silently routes the call to a different
     /// method.
     /// </summary>
-    [TypeLibType(4096), Guid("74EC4953-DF44-450B-9563-89D5CB9C10E4")]
-    [InterfaceType(2), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("74EC4953-DF44-450B-9563-89D5CB9C10E4")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface _DRSAVPlugin
     {
         /// <summary>

@@ -59,7 +59,7 @@ namespace JalneVan
     /// Outgoing dispatch event interface the control raises on its connection point. Event sinks
     /// are matched by DispId, so these numbers must stay as the control defines them.
     /// </summary>
-    [Guid("0122FE19-9C31-47E5-A120-557870F446B8"), InterfaceType(2), TypeLibType(4096)]
+    [Guid("0122FE19-9C31-47E5-A120-557870F446B8"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _DRSAVPluginEvents
     {

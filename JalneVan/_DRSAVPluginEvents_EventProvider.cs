@@ -20,11 +20,10 @@ namespace JalneVan
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // Guid(byte[]) needs exactly 16 bytes. This IID names the outgoing event interface
-            // whose connection point is requested.
-            System.Guid tmp = new System.Guid(new byte[] { 25, 254, 34, 1, 49, 156, 229, 71, 161, 32, 85, 120, 112, 244, 70, 184 });
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_ConnectionPointContainer)).FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            // This IID names the outgoing event interface whose connection point is requested.
+            System.Guid eventsInterfaceId = typeof(_DRSAVPluginEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -49,9 +48,9 @@ namespace JalneVan
             {
                 if (m_ConnectionPoint != null)
                 {
-                    foreach (_DRSAVPluginEvents_SinkHelper tmp in m_aEventSinkHelpers)
+                    foreach (_DRSAVPluginEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
                     {
-                        m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
@@ -80,16 +79,16 @@ namespace JalneVan
                 {
                     Init();
                 }
-                _DRSAVPluginEvents_SinkHelper tmp = new _DRSAVPluginEvents_SinkHelper();
+                _DRSAVPluginEvents_SinkHelper sinkHelper = new _DRSAVPluginEvents_SinkHelper();
                 int cookie = 0;
                 // Advise runs before the helper is recorded, so if it throws, nothing is added to
                 // the list and no cookie has to be undone.
-                m_ConnectionPoint.Advise(tmp, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie is the only handle Unadvise accepts, so it is stored with the helper
                 // it belongs to.
-                tmp.m_dwCookie = cookie;
-                tmp.m_rockDblClickDelegate = Sink;
-                m_aEventSinkHelpers.Add(tmp);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_rockDblClickDelegate = Sink;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -122,16 +121,16 @@ namespace JalneVan
                     {
                         do
                         {
-                            _DRSAVPluginEvents_SinkHelper tmp = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _DRSAVPluginEvents_SinkHelper sinkHelper = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // Helpers for other events keep this field null, so only helpers
                             // created by add_rockDblClick can match.
-                            if ((tmp.m_rockDblClickDelegate != null) && (tmp.m_rockDblClickDelegate.Equals(Sink)))
+                            if ((sinkHelper.m_rockDblClickDelegate != null) && (sinkHelper.m_rockDblClickDelegate.Equals(Sink)))
                             {
                                 // Removed from the list before Unadvise. If Unadvise throws, the
                                 // helper is already gone from the list, and the exception
                                 // propagates once the lock is released.
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // A helperCount of 1 means the list is now empty, so the
                                 // connection point is released and both fields return to their
                                 // pre-Init state. For example, with 3 helpers, removing one leaves
@@ -169,12 +168,12 @@ namespace JalneVan
                 {
                     Init();
                 }
-                _DRSAVPluginEvents_SinkHelper tmp = new _DRSAVPluginEvents_SinkHelper();
+                _DRSAVPluginEvents_SinkHelper sinkHelper = new _DRSAVPluginEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_rockDbrClickDelegate = Sink;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_rockDbrClickDelegate = Sink;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -200,11 +199,11 @@ namespace JalneVan
                     {
                         do
                         {
-                            _DRSAVPluginEvents_SinkHelper tmp = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((tmp.m_rockDbrClickDelegate != null) && (tmp.m_rockDbrClickDelegate.Equals(Sink)))
+                            _DRSAVPluginEvents_SinkHelper sinkHelper = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_rockDbrClickDelegate != null) && (sinkHelper.m_rockDbrClickDelegate.Equals(Sink)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (helperCount <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -236,12 +235,12 @@ namespace JalneVan
                 {
                     Init();
                 }
-                _DRSAVPluginEvents_SinkHelper tmp = new _DRSAVPluginEvents_SinkHelper();
+                _DRSAVPluginEvents_SinkHelper sinkHelper = new _DRSAVPluginEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_rockLButtonDownDelegate = Sink;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_rockLButtonDownDelegate = Sink;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -267,11 +266,11 @@ namespace JalneVan
                     {
                         do
                         {
-                            _DRSAVPluginEvents_SinkHelper tmp = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((tmp.m_rockLButtonDownDelegate != null) && (tmp.m_rockLButtonDownDelegate.Equals(Sink)))
+                            _DRSAVPluginEvents_SinkHelper sinkHelper = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_rockLButtonDownDelegate != null) && (sinkHelper.m_rockLButtonDownDelegate.Equals(Sink)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (helperCount <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -303,12 +302,12 @@ namespace JalneVan
                 {
                     Init();
                 }
-                _DRSAVPluginEvents_SinkHelper tmp = new _DRSAVPluginEvents_SinkHelper();
+                _DRSAVPluginEvents_SinkHelper sinkHelper = new _DRSAVPluginEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_rockLButtonUpDelegate = Sink;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_rockLButtonUpDelegate = Sink;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -334,11 +333,11 @@ namespace JalneVan
                     {
                         do
                         {
-                            _DRSAVPluginEvents_SinkHelper tmp = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((tmp.m_rockLButtonUpDelegate != null) && (tmp.m_rockLButtonUpDelegate.Equals(Sink)))
+                            _DRSAVPluginEvents_SinkHelper sinkHelper = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_rockLButtonUpDelegate != null) && (sinkHelper.m_rockLButtonUpDelegate.Equals(Sink)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (helperCount <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -370,12 +369,12 @@ namespace JalneVan
                 {
                     Init();
                 }
-                _DRSAVPluginEvents_SinkHelper tmp = new _DRSAVPluginEvents_SinkHelper();
+                _DRSAVPluginEvents_SinkHelper sinkHelper = new _DRSAVPluginEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_rockRButtonDownDelegate = Sink;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_rockRButtonDownDelegate = Sink;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -401,11 +400,11 @@ namespace JalneVan
                     {
                         do
                         {
-                            _DRSAVPluginEvents_SinkHelper tmp = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((tmp.m_rockRButtonDownDelegate != null) && (tmp.m_rockRButtonDownDelegate.Equals(Sink)))
+                            _DRSAVPluginEvents_SinkHelper sinkHelper = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_rockRButtonDownDelegate != null) && (sinkHelper.m_rockRButtonDownDelegate.Equals(Sink)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (helperCount <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -437,12 +436,12 @@ namespace JalneVan
                 {
                     Init();
                 }
-                _DRSAVPluginEvents_SinkHelper tmp = new _DRSAVPluginEvents_SinkHelper();
+                _DRSAVPluginEvents_SinkHelper sinkHelper = new _DRSAVPluginEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_rockRButtonUpDelegate = Sink;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_rockRButtonUpDelegate = Sink;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -468,11 +467,11 @@ namespace JalneVan
                     {
                         do
                         {
-                            _DRSAVPluginEvents_SinkHelper tmp = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((tmp.m_rockRButtonUpDelegate != null) && (tmp.m_rockRButtonUpDelegate.Equals(Sink)))
+                            _DRSAVPluginEvents_SinkHelper sinkHelper = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_rockRButtonUpDelegate != null) && (sinkHelper.m_rockRButtonUpDelegate.Equals(Sink)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (helperCount <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -506,12 +505,12 @@ namespace JalneVan
                 {
                     Init();
                 }
-                _DRSAVPluginEvents_SinkHelper tmp = new _DRSAVPluginEvents_SinkHelper();
+                _DRSAVPluginEvents_SinkHelper sinkHelper = new _DRSAVPluginEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_rockMouseMoveDelegate = Sink;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_rockMouseMoveDelegate = Sink;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -537,11 +536,11 @@ namespace JalneVan
                     {
                         do
                         {
-                            _DRSAVPluginEvents_SinkHelper tmp = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((tmp.m_rockMouseMoveDelegate != null) && (tmp.m_rockMouseMoveDelegate.Equals(Sink)))
+                            _DRSAVPluginEvents_SinkHelper sinkHelper = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_rockMouseMoveDelegate != null) && (sinkHelper.m_rockMouseMoveDelegate.Equals(Sink)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (helperCount <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -573,12 +572,12 @@ namespace JalneVan
                 {
                     Init();
                 }
-                _DRSAVPluginEvents_SinkHelper tmp = new _DRSAVPluginEvents_SinkHelper();
+                _DRSAVPluginEvents_SinkHelper sinkHelper = new _DRSAVPluginEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_rockKeyDownDelegate = Sink;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_rockKeyDownDelegate = Sink;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -604,11 +603,11 @@ namespace JalneVan
                     {
                         do
                         {
-                            _DRSAVPluginEvents_SinkHelper tmp = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((tmp.m_rockKeyDownDelegate != null) && (tmp.m_rockKeyDownDelegate.Equals(Sink)))
+                            _DRSAVPluginEvents_SinkHelper sinkHelper = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_rockKeyDownDelegate != null) && (sinkHelper.m_rockKeyDownDelegate.Equals(Sink)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (helperCount <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -640,12 +639,12 @@ namespace JalneVan
                 {
                     Init();
                 }
-                _DRSAVPluginEvents_SinkHelper tmp = new _DRSAVPluginEvents_SinkHelper();
+                _DRSAVPluginEvents_SinkHelper sinkHelper = new _DRSAVPluginEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_rockKeyUpDelegate = Sink;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_rockKeyUpDelegate = Sink;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -671,11 +670,11 @@ namespace JalneVan
                     {
                         do
                         {
-                            _DRSAVPluginEvents_SinkHelper tmp = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((tmp.m_rockKeyUpDelegate != null) && (tmp.m_rockKeyUpDelegate.Equals(Sink)))
+                            _DRSAVPluginEvents_SinkHelper sinkHelper = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_rockKeyUpDelegate != null) && (sinkHelper.m_rockKeyUpDelegate.Equals(Sink)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (helperCount <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -707,12 +706,12 @@ namespace JalneVan
                 {
                     Init();
                 }
-                _DRSAVPluginEvents_SinkHelper tmp = new _DRSAVPluginEvents_SinkHelper();
+                _DRSAVPluginEvents_SinkHelper sinkHelper = new _DRSAVPluginEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_rockAlarmEventDelegate = Sink;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_rockAlarmEventDelegate = Sink;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -738,11 +737,11 @@ namespace JalneVan
                     {
                         do
                         {
-                            _DRSAVPluginEvents_SinkHelper tmp = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((tmp.m_rockAlarmEventDelegate != null) && (tmp.m_rockAlarmEventDelegate.Equals(Sink)))
+                            _DRSAVPluginEvents_SinkHelper sinkHelper = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_rockAlarmEventDelegate != null) && (sinkHelper.m_rockAlarmEventDelegate.Equals(Sink)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (helperCount <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -774,12 +773,12 @@ namespace JalneVan
                 {
                     Init();
                 }
-                _DRSAVPluginEvents_SinkHelper tmp = new _DRSAVPluginEvents_SinkHelper();
+                _DRSAVPluginEvents_SinkHelper sinkHelper = new _DRSAVPluginEvents_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_rockReplayEventDelegate = Sink;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_rockReplayEventDelegate = Sink;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -805,11 +804,11 @@ namespace JalneVan
                     {
                         do
                         {
-                            _DRSAVPluginEvents_SinkHelper tmp = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((tmp.m_rockReplayEventDelegate != null) && (tmp.m_rockReplayEventDelegate.Equals(Sink)))
+                            _DRSAVPluginEvents_SinkHelper sinkHelper = (_DRSAVPluginEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_rockReplayEventDelegate != null) && (sinkHelper.m_rockReplayEventDelegate.Equals(Sink)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // The last helper of any event type releases the shared connection
                                 // point. Helpers for all events share one list, so the release
                                 // waits until every subscription is gone.

@@ -47,85 +47,85 @@ namespace JalneVan
         /// </summary>
         public int m_dwCookie;
 
-        public void rockDblClick(int a, int b, int c)
+        public void rockDblClick(int flag, int x, int y)
         {
             // Reading the field once in the null check and again in the call means a handler
             // cleared on another thread between the two reads can cause a null call.
             if ((m_rockDblClickDelegate != null))
             {
-                m_rockDblClickDelegate(a, b, c);
+                m_rockDblClickDelegate(flag, x, y);
                 return;
             }
         }
 
-        public void rockDbrClick(int a, int b, int c)
+        public void rockDbrClick(int flag, int x, int y)
         {
             if ((m_rockDbrClickDelegate != null))
             {
-                m_rockDbrClickDelegate(a, b, c);
+                m_rockDbrClickDelegate(flag, x, y);
                 return;
             }
         }
 
-        public void rockLButtonDown(int a, int b, int c)
+        public void rockLButtonDown(int flag, int x, int y)
         {
             if ((m_rockLButtonDownDelegate != null))
             {
-                m_rockLButtonDownDelegate(a, b, c);
+                m_rockLButtonDownDelegate(flag, x, y);
                 return;
             }
         }
 
-        public void rockLButtonUp(int a, int b, int c)
+        public void rockLButtonUp(int flag, int x, int y)
         {
             if ((m_rockLButtonUpDelegate != null))
             {
-                m_rockLButtonUpDelegate(a, b, c);
+                m_rockLButtonUpDelegate(flag, x, y);
                 return;
             }
         }
 
-        public void rockRButtonDown(int a, int b, int c)
+        public void rockRButtonDown(int flag, int x, int y)
         {
             if ((m_rockRButtonDownDelegate != null))
             {
-                m_rockRButtonDownDelegate(a, b, c);
+                m_rockRButtonDownDelegate(flag, x, y);
                 return;
             }
         }
 
-        public void rockRButtonUp(int a, int b, int c)
+        public void rockRButtonUp(int flag, int x, int y)
         {
             if ((m_rockRButtonUpDelegate != null))
             {
-                m_rockRButtonUpDelegate(a, b, c);
+                m_rockRButtonUpDelegate(flag, x, y);
                 return;
             }
         }
 
-        public void rockMouseMove(int a, int b, int c)
+        public void rockMouseMove(int flag, int x, int y)
         {
             if ((m_rockMouseMoveDelegate != null))
             {
-                m_rockMouseMoveDelegate(a, b, c);
+                m_rockMouseMoveDelegate(flag, x, y);
                 return;
             }
         }
 
-        public void rockKeyDown(int a, int b, int c)
+        public void rockKeyDown(int flag, int nChar, int nRepCnt)
         {
             if ((m_rockKeyDownDelegate != null))
             {
-                m_rockKeyDownDelegate(a, b, c);
+                m_rockKeyDownDelegate(flag, nChar, nRepCnt);
                 return;
             }
         }
 
-        public void rockKeyUp(int a, int b, int c)
+        public void rockKeyUp(int flag, int nChar, int nRepCnt)
         {
             if ((m_rockKeyUpDelegate != null))
             {
-                m_rockKeyUpDelegate(a, b, c);
+                m_rockKeyUpDelegate(flag, nChar, nRepCnt);
                 return;
             }
         }
@@ -134,20 +134,20 @@ namespace JalneVan
         /// Alarm and replay events carry strings where the mouse and key events carry three
         /// integers; the values pass through unchanged.
         /// </summary>
-        public void rockAlarmEvent(int a, string b, string c)
+        public void rockAlarmEvent(int nType, string strAlarmInfo, string strAlarmTime)
         {
             if ((m_rockAlarmEventDelegate != null))
             {
-                m_rockAlarmEventDelegate(a, b, c);
+                m_rockAlarmEventDelegate(nType, strAlarmInfo, strAlarmTime);
                 return;
             }
         }
 
-        public void rockReplayEvent(int a, string b)
+        public void rockReplayEvent(int nType, string strInfo)
         {
             if ((m_rockReplayEventDelegate != null))
             {
-                m_rockReplayEventDelegate(a, b);
+                m_rockReplayEventDelegate(nType, strInfo);
                 return;
             }
         }
