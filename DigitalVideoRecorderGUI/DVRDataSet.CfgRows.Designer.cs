@@ -898,5 +898,3 @@ namespace DigitalVideoRecorderGUI {
         }
     }
 }
-
-#pragma warning restore 1591

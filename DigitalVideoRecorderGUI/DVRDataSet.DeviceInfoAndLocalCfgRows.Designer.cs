@@ -935,5 +935,3 @@ namespace DigitalVideoRecorderGUI {
         }
     }
 }
-
-#pragma warning restore 1591
