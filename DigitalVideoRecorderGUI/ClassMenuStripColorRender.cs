@@ -12,7 +12,7 @@ namespace DigitalVideoRecorderGUI
         /// Pressed and selected menu items and the selected button highlight all return this one
         /// colour, so changing it recolours all of those states together.
         /// </summary>
-        private Color ManuBarCommonColor = Color.Brown;//菜单条颜色
+        private Color MenuBarCommonColor = Color.Brown;//菜单条颜色
         /// <summary>
         /// SelectedHighlightColor is read by no member of this table, so changing it alters nothing
         /// drawn.
@@ -31,28 +31,28 @@ namespace DigitalVideoRecorderGUI
         
         public override Color MenuItemPressedGradientBegin
         {
-            get { return ManuBarCommonColor; }
+            get { return MenuBarCommonColor; }
         }
         public override Color MenuItemPressedGradientEnd
     {
-          get { return ManuBarCommonColor; }
+          get { return MenuBarCommonColor; }
         }
         public override Color MenuItemPressedGradientMiddle
         {
-          get { return ManuBarCommonColor; }
+          get { return MenuBarCommonColor; }
         }
         public override Color ButtonSelectedHighlight
         {
-            get{return ManuBarCommonColor;}
+            get{return MenuBarCommonColor;}
         
         }
         public override Color MenuItemSelectedGradientBegin
         {
-            get { return ManuBarCommonColor; }
+            get { return MenuBarCommonColor; }
         }
         public override Color MenuItemSelectedGradientEnd
         {
-            get { return ManuBarCommonColor; }
+            get { return MenuBarCommonColor; }
         }
         //菜单边框的颜色
         public override Color MenuBorder

@@ -20,7 +20,7 @@ namespace DigitalVideoRecorderGUI
     /// </summary>
     public class ChnStatus
     {
-        public bool bConnetOn;  //是否连接 
+        public bool bConnectOn;  //是否连接 
         public bool bPreviewOn; //是否实时预览
         public bool bFortifyOn; //是否布防
         public bool bManualRecordOn;     //是否手动录像

@@ -357,7 +357,7 @@ namespace DigitalVideoRecorderGUI
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "高级设置";
-            this.Shown += new System.EventHandler(this.DlgAddStreamMedia_Shown);
+            this.Shown += new System.EventHandler(this.DlgAdvancedSettings_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();
 

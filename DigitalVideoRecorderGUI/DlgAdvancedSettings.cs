@@ -22,7 +22,7 @@ namespace DigitalVideoRecorderGUI
             Close();
         }
 
-        private void DlgAddStreamMedia_Shown(object sender, EventArgs e)
+        private void DlgAdvancedSettings_Shown(object sender, EventArgs e)
         {
             Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 

@@ -167,7 +167,7 @@ namespace DigitalVideoRecorderGUI
             foreach (Form page in m_pages.Values)
             {
                 if (page is FormRemotePlayBack)
-                    ((FormRemotePlayBack)page).FormRemotePlayBack_devReoprt(strDevName, devChnIndex, evtType, index, startTime, stopTime);
+                    ((FormRemotePlayBack)page).FormRemotePlayBack_devReport(strDevName, devChnIndex, evtType, index, startTime, stopTime);
             }
         }
 

@@ -231,7 +231,7 @@ namespace DigitalVideoRecorderGUI
       /// m_remoteFileList[i] with recordings and m_remoteEventList[i] with alarm events, so the
       /// list and pane indices must stay in step.
       /// </summary>
-      public void FormRemotePlayBack_devReoprt(string strDevName, uint devChnIndex, uint evtType, uint index, uint startTime, uint stopTime)
+      public void FormRemotePlayBack_devReport(string strDevName, uint devChnIndex, uint evtType, uint index, uint startTime, uint stopTime)
       {
         for (int i = 0; i < 4; i++)
         {
@@ -702,7 +702,7 @@ namespace DigitalVideoRecorderGUI
             {
               FENVIRIOAlarm_getRemoteFileList(strDevName, strID1, strID2, dt, dt + (uint)(3600 * 24));
             }
-            // Results arrive later through FormRemotePlayBack_devReoprt, which refills this list.
+            // Results arrive later through FormRemotePlayBack_devReport, which refills this list.
             m_remoteFileList[i].Clear();
           }
         }

@@ -34,7 +34,7 @@ namespace DigitalVideoRecorderGUI
         private MyDef.ENUM_FORM_VIDEO_TYPE m_enFormVideoType;
         private int m_replaySpeed;
         private bool m_bShowTitle;
-        private bool m_bFocusFrom;
+        private bool m_bFocusForm;
         private bool m_bClosing;
 
         public PreviewMdi m_formPreview;
@@ -134,7 +134,7 @@ namespace DigitalVideoRecorderGUI
             this.ToolStripMenuItemStopTalk});
             this.contextMenuStripLeftClick.Name = "contextMenuStripLeftClick";
             this.contextMenuStripLeftClick.Size = new System.Drawing.Size(153, 246);
-            this.contextMenuStripLeftClick.VisibleChanged += new System.EventHandler(this.contextMenuStripLeftClick_VisableChanged);
+            this.contextMenuStripLeftClick.VisibleChanged += new System.EventHandler(this.contextMenuStripLeftClick_VisibleChanged);
             // 
             // ToolStripMenuItemStartPreview
             // 
@@ -334,7 +334,7 @@ namespace DigitalVideoRecorderGUI
             {
                 Globalization lang = new Globalization();
                 lang.SetLanguage(this, Globalization.rm, Globalization.Lang);
-                lang.SetContextenmustrip(this, Globalization.Lang);
+                lang.SetContextMenuStrip(this, Globalization.Lang);
             }
 
             // The 2 s interval sets both the status-poll pace after a restore and the granularity
@@ -410,10 +410,10 @@ namespace DigitalVideoRecorderGUI
                 return;
             }
 
-            if (m_chnStatus.bConnetOn)
+            if (m_chnStatus.bConnectOn)
             {
                 axFENVIRIOPlugin1.Disconnect();
-                m_chnStatus.bConnetOn = false;
+                m_chnStatus.bConnectOn = false;
             }
             SetDeviceInfo(null);
             ShowTitle(false);
@@ -474,7 +474,7 @@ namespace DigitalVideoRecorderGUI
         public void FormVideo_devAlarm(int almType, int almFlag)
         {
             // Alarms are ignored while the channel is not connected.
-            if (!m_chnStatus.bConnetOn)
+            if (!m_chnStatus.bConnectOn)
             {
                 return;
             }
@@ -530,7 +530,7 @@ namespace DigitalVideoRecorderGUI
         /// Does nothing without a bound device. m_formPreview must have been set through
         /// SetFormPreview.
         /// </summary>
-        private void FormVideo_AlmOut(string strInfo)
+        private void FormVideo_AddLog(string strInfo)
         {
             if (m_devInfo == null)
             {
@@ -690,7 +690,7 @@ namespace DigitalVideoRecorderGUI
             }
             catch (Exception)
             {
-                FormVideo_AlmOut(Para.FormVideoStr[14] + strPath + strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[14] + strPath + strFileName);
             }
             // A new start tick is taken only after the new file is open, so the next length check
             // measures the new file.
@@ -711,7 +711,7 @@ namespace DigitalVideoRecorderGUI
         /// </summary>
         private void FormVideo_Paint(object sender, PaintEventArgs e)
         {
-            this.BackColor = m_bFocusFrom ? Color.Orange : Color.Black;
+            this.BackColor = m_bFocusForm ? Color.Orange : Color.Black;
 
             Pen borderPen = new Pen(Color.BurlyWood, 1f);
             Graphics g = e.Graphics;
@@ -780,7 +780,7 @@ namespace DigitalVideoRecorderGUI
                 strStatus += Para.FormVideoStr[42];
             }
 
-            Brush textBrush = m_bFocusFrom ? Brushes.Black : Brushes.White;
+            Brush textBrush = m_bFocusForm ? Brushes.Black : Brushes.White;
             Font textFont = new Font("Arial Unicode MS", 8f, FontStyle.Bold);
             g.DrawString(strTitle, textFont, textBrush, new PointF(0f, 0f));
             if (this.Width > 320)
@@ -792,7 +792,7 @@ namespace DigitalVideoRecorderGUI
 
         public void SetFocusForm(bool bFocus)
         {
-            m_bFocusFrom = bFocus;
+            m_bFocusForm = bFocus;
             this.Invalidate();
         }
 
@@ -805,7 +805,7 @@ namespace DigitalVideoRecorderGUI
         /// Sets the device and the keep flags, then locks the user menu for three status polls of
         /// the 2 s timer, about 6 s. It does not start anything itself.
         /// </summary>
-        public void ResumeLastStatus(DeviceInfo devInfo, bool bPreview, bool bManualRecord, bool bFority)
+        public void ResumeLastStatus(DeviceInfo devInfo, bool bPreview, bool bManualRecord, bool bFortify)
         {
             m_devInfo = devInfo;
             // A null device leaves the keep flags and the lock unchanged.
@@ -817,7 +817,7 @@ namespace DigitalVideoRecorderGUI
             ShowTitle(true);
             m_bKeepPreview = bPreview;
             m_bKeepManualRecord = bManualRecord;
-            m_bKeepFortify = bFority;
+            m_bKeepFortify = bFortify;
             m_getChnStatusCnt = 3;
             m_lock_user_opera = true;
         }
@@ -835,7 +835,7 @@ namespace DigitalVideoRecorderGUI
         {
             int ret = -1;
 
-            if (m_chnStatus.bConnetOn)
+            if (m_chnStatus.bConnectOn)
             {
                 return true;
             }
@@ -851,7 +851,7 @@ namespace DigitalVideoRecorderGUI
                 ret = axFENVIRIOPlugin1.ConnectEx3(m_devInfo.strIp, rtspPort, "", "", m_devInfo.nChnIndex, m_devInfo.nStreamIndex, strExInfo);
                 if (ret == 0)
                 {
-                    m_chnStatus.bConnetOn = true;
+                    m_chnStatus.bConnectOn = true;
                     Thread.Sleep(100);
                     // Only preview windows send message 257 after a successful connect; playback
                     // windows do not.
@@ -867,7 +867,7 @@ namespace DigitalVideoRecorderGUI
             }
             catch (Exception ex)
             {
-                FormVideo_AlmOut(ex.Message);
+                FormVideo_AddLog(ex.Message);
             }
 
             return (ret == 0);
@@ -895,14 +895,14 @@ namespace DigitalVideoRecorderGUI
             if (m_chnStatus.bAlmDetectRecordOn || m_chnStatus.bAlmMotionRecordOn || m_chnStatus.bAlmTimerRecordOn)
             {
                 m_chnStatus.bManualRecordOn = true;
-                FormVideo_AlmOut(Para.FormVideoStr[11] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[11] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
                 this.Invalidate();
                 return true;
             }
 
             if (strPath == null)
             {
-                FormVideo_AlmOut(Para.FormVideoStr[12]);
+                FormVideo_AddLog(Para.FormVideoStr[12]);
                 return false;
             }
 
@@ -912,7 +912,7 @@ namespace DigitalVideoRecorderGUI
 
             if (axFENVIRIOPlugin1.StartRecord(strPath + strFileName) != 0)
             {
-                FormVideo_AlmOut(Para.FormVideoStr[13]);
+                FormVideo_AddLog(Para.FormVideoStr[13]);
                 return false;
             }
 
@@ -926,11 +926,11 @@ namespace DigitalVideoRecorderGUI
             catch (Exception ex)
             {
                 axFENVIRIOPlugin1.StopRecord();
-                FormVideo_AlmOut(Para.FormVideoStr[14] + strPath + strFileName + ex.Message);
+                FormVideo_AddLog(Para.FormVideoStr[14] + strPath + strFileName + ex.Message);
                 return false;
             }
 
-            FormVideo_AlmOut(Para.FormVideoStr[11] + strPath + strFileName);
+            FormVideo_AddLog(Para.FormVideoStr[11] + strPath + strFileName);
             m_nTickStartRecord = Environment.TickCount;
             m_chnStatus.bManualRecordOn = true;
             this.Invalidate();
@@ -967,13 +967,13 @@ namespace DigitalVideoRecorderGUI
                 }
                 m_chnStatus.bAudioOn = true;
                 Thread.Sleep(100);
-                FormVideo_AlmOut(Para.FormVideoStr[15]);
+                FormVideo_AddLog(Para.FormVideoStr[15]);
                 this.Invalidate();
                 return true;
             }
             catch (Exception ex)
             {
-                FormVideo_AlmOut(Para.FormVideoStr[16] + ex.Message);
+                FormVideo_AddLog(Para.FormVideoStr[16] + ex.Message);
                 return false;
             }
         }
@@ -994,13 +994,13 @@ namespace DigitalVideoRecorderGUI
                     return false;
                 }
                 m_chnStatus.bAudioOn = false;
-                FormVideo_AlmOut(Para.FormVideoStr[17]);
+                FormVideo_AddLog(Para.FormVideoStr[17]);
                 this.Invalidate();
                 return true;
             }
             catch (Exception ex)
             {
-                FormVideo_AlmOut(Para.FormVideoStr[18] + ex.Message);
+                FormVideo_AddLog(Para.FormVideoStr[18] + ex.Message);
                 return false;
             }
         }
@@ -1020,14 +1020,14 @@ namespace DigitalVideoRecorderGUI
             if (m_chnStatus.bAlmDetectRecordOn || m_chnStatus.bManualRecordOn || m_chnStatus.bAlmTimerRecordOn)
             {
                 m_chnStatus.bAlmMotionRecordOn = true;
-                FormVideo_AlmOut(Para.FormVideoStr[19] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[19] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
                 this.Invalidate();
                 return true;
             }
 
             if (strPath == null)
             {
-                FormVideo_AlmOut(Para.FormVideoStr[20]);
+                FormVideo_AddLog(Para.FormVideoStr[20]);
                 return false;
             }
 
@@ -1037,7 +1037,7 @@ namespace DigitalVideoRecorderGUI
 
             if (axFENVIRIOPlugin1.StartRecord(strPath + strFileName) != 0)
             {
-                FormVideo_AlmOut(Para.FormVideoStr[21]);
+                FormVideo_AddLog(Para.FormVideoStr[21]);
                 return false;
             }
 
@@ -1051,11 +1051,11 @@ namespace DigitalVideoRecorderGUI
             catch (Exception)
             {
                 axFENVIRIOPlugin1.StopRecord();
-                FormVideo_AlmOut(Para.FormVideoStr[14] + strPath + strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[14] + strPath + strFileName);
                 return false;
             }
 
-            FormVideo_AlmOut(Para.FormVideoStr[19] + strPath + strFileName);
+            FormVideo_AddLog(Para.FormVideoStr[19] + strPath + strFileName);
             m_nTickStartRecord = Environment.TickCount;
             m_chnStatus.bAlmMotionRecordOn = true;
             this.Invalidate();
@@ -1076,14 +1076,14 @@ namespace DigitalVideoRecorderGUI
             if (m_chnStatus.bAlmMotionRecordOn || m_chnStatus.bManualRecordOn || m_chnStatus.bAlmTimerRecordOn)
             {
                 m_chnStatus.bAlmDetectRecordOn = true;
-                FormVideo_AlmOut(Para.FormVideoStr[22] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[22] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
                 this.Invalidate();
                 return true;
             }
 
             if (strPath == null)
             {
-                FormVideo_AlmOut(Para.FormVideoStr[23]);
+                FormVideo_AddLog(Para.FormVideoStr[23]);
                 return false;
             }
 
@@ -1093,7 +1093,7 @@ namespace DigitalVideoRecorderGUI
 
             if (axFENVIRIOPlugin1.StartRecord(strPath + strFileName) != 0)
             {
-                FormVideo_AlmOut(Para.FormVideoStr[24] + strPath + strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[24] + strPath + strFileName);
                 return false;
             }
 
@@ -1107,11 +1107,11 @@ namespace DigitalVideoRecorderGUI
             catch (Exception)
             {
                 axFENVIRIOPlugin1.StopRecord();
-                FormVideo_AlmOut(Para.FormVideoStr[14] + strPath + strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[14] + strPath + strFileName);
                 return false;
             }
 
-            FormVideo_AlmOut(Para.FormVideoStr[22] + strPath + strFileName);
+            FormVideo_AddLog(Para.FormVideoStr[22] + strPath + strFileName);
             m_nTickStartRecord = Environment.TickCount;
             m_chnStatus.bAlmDetectRecordOn = true;
             this.Invalidate();
@@ -1132,14 +1132,14 @@ namespace DigitalVideoRecorderGUI
             if (m_chnStatus.bAlmMotionRecordOn || m_chnStatus.bManualRecordOn || m_chnStatus.bAlmDetectRecordOn)
             {
                 m_chnStatus.bAlmTimerRecordOn = true;
-                FormVideo_AlmOut(Para.FormVideoStr[25] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[25] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
                 this.Invalidate();
                 return true;
             }
 
             if (strPath == null)
             {
-                FormVideo_AlmOut(Para.FormVideoStr[26]);
+                FormVideo_AddLog(Para.FormVideoStr[26]);
                 return false;
             }
 
@@ -1149,7 +1149,7 @@ namespace DigitalVideoRecorderGUI
 
             if (axFENVIRIOPlugin1.StartRecord(strPath + strFileName) != 0)
             {
-                FormVideo_AlmOut(Para.FormVideoStr[27] + strPath + strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[27] + strPath + strFileName);
                 return false;
             }
 
@@ -1163,11 +1163,11 @@ namespace DigitalVideoRecorderGUI
             catch (Exception)
             {
                 axFENVIRIOPlugin1.StopRecord();
-                FormVideo_AlmOut(Para.FormVideoStr[14] + strPath + strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[14] + strPath + strFileName);
                 return false;
             }
 
-            FormVideo_AlmOut(Para.FormVideoStr[25] + strPath + strFileName);
+            FormVideo_AddLog(Para.FormVideoStr[25] + strPath + strFileName);
             m_nTickStartRecord = Environment.TickCount;
             m_chnStatus.bAlmTimerRecordOn = true;
             this.Invalidate();
@@ -1189,9 +1189,9 @@ namespace DigitalVideoRecorderGUI
             }
             catch (Exception)
             {
-                FormVideo_AlmOut(strInfo + m_recordInfo.strFullPath + m_recordInfo.strFileName + Para.FormVideoStr[32]);
+                FormVideo_AddLog(strInfo + m_recordInfo.strFullPath + m_recordInfo.strFileName + Para.FormVideoStr[32]);
             }
-            FormVideo_AlmOut(strInfo + m_recordInfo.strFullPath + m_recordInfo.strFileName);
+            FormVideo_AddLog(strInfo + m_recordInfo.strFullPath + m_recordInfo.strFileName);
             // Zero tells CheckAndRestartRecord that no file is open any more.
             m_nTickStartRecord = 0;
         }
@@ -1213,7 +1213,7 @@ namespace DigitalVideoRecorderGUI
             if (m_chnStatus.bAlmMotionRecordOn || m_chnStatus.bAlmDetectRecordOn || m_chnStatus.bAlmTimerRecordOn)
             {
                 m_chnStatus.bManualRecordOn = false;
-                FormVideo_AlmOut(Para.FormVideoStr[28] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[28] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
                 this.Invalidate();
                 return;
             }
@@ -1234,7 +1234,7 @@ namespace DigitalVideoRecorderGUI
             if (m_chnStatus.bManualRecordOn || m_chnStatus.bAlmDetectRecordOn || m_chnStatus.bAlmTimerRecordOn)
             {
                 m_chnStatus.bAlmMotionRecordOn = false;
-                FormVideo_AlmOut(Para.FormVideoStr[29] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[29] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
                 this.Invalidate();
                 return true;
             }
@@ -1256,7 +1256,7 @@ namespace DigitalVideoRecorderGUI
             if (m_chnStatus.bManualRecordOn || m_chnStatus.bAlmMotionRecordOn || m_chnStatus.bAlmTimerRecordOn)
             {
                 m_chnStatus.bAlmDetectRecordOn = false;
-                FormVideo_AlmOut(Para.FormVideoStr[30] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[30] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
                 this.Invalidate();
                 return true;
             }
@@ -1278,7 +1278,7 @@ namespace DigitalVideoRecorderGUI
             if (m_chnStatus.bManualRecordOn || m_chnStatus.bAlmMotionRecordOn || m_chnStatus.bAlmDetectRecordOn)
             {
                 m_chnStatus.bAlmTimerRecordOn = false;
-                FormVideo_AlmOut(Para.FormVideoStr[31] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
+                FormVideo_AddLog(Para.FormVideoStr[31] + m_recordInfo.strFullPath + m_recordInfo.strFileName);
                 this.Invalidate();
                 return true;
             }
@@ -1298,17 +1298,17 @@ namespace DigitalVideoRecorderGUI
 
             // Connecting is attempted at most once here. If it fails, preview simply stays off,
             // and no error is returned.
-            if (!m_chnStatus.bConnetOn)
+            if (!m_chnStatus.bConnectOn)
             {
                 StartConnect(".h264");
             }
 
-            if (m_chnStatus.bConnetOn && !m_chnStatus.bPreviewOn)
+            if (m_chnStatus.bConnectOn && !m_chnStatus.bPreviewOn)
             {
                 if (axFENVIRIOPlugin1.ShowVideo() == 0)
                 {
                     m_chnStatus.bPreviewOn = true;
-                    FormVideo_AlmOut(Para.FormVideoStr[33]);
+                    FormVideo_AddLog(Para.FormVideoStr[33]);
                 }
             }
         }
@@ -1318,7 +1318,7 @@ namespace DigitalVideoRecorderGUI
             if (bKeep)
             {
                 m_bKeepPreview = false;
-                FormVideo_AlmOut(Para.FormVideoStr[34]);
+                FormVideo_AddLog(Para.FormVideoStr[34]);
             }
 
             // Manual recording and audio are stopped first, since both run on the preview stream.
@@ -1335,7 +1335,7 @@ namespace DigitalVideoRecorderGUI
             // StopFortify applies the mirror rule for preview.
             if (!m_chnStatus.bFortifyOn)
             {
-                m_chnStatus.bConnetOn = false;
+                m_chnStatus.bConnectOn = false;
                 axFENVIRIOPlugin1.Disconnect();
                 // The 258 message is not sent while the form is closing; FormVideo_FormClosing
                 // sets m_bClosing first for this reason.
@@ -1363,17 +1363,17 @@ namespace DigitalVideoRecorderGUI
                 m_bKeepFortify = true;
             }
 
-            if (!m_chnStatus.bConnetOn)
+            if (!m_chnStatus.bConnectOn)
             {
                 StartConnect(".h264");
             }
 
             // Arming only sets a flag: alarms then start recordings in FormVideo_devAlarm. It
             // needs a live connection.
-            if (m_chnStatus.bConnetOn && !m_chnStatus.bFortifyOn)
+            if (m_chnStatus.bConnectOn && !m_chnStatus.bFortifyOn)
             {
                 m_chnStatus.bFortifyOn = true;
-                FormVideo_AlmOut(Para.FormVideoStr[35]);
+                FormVideo_AddLog(Para.FormVideoStr[35]);
             }
             this.Invalidate();
         }
@@ -1383,7 +1383,7 @@ namespace DigitalVideoRecorderGUI
             if (bKeep)
             {
                 m_bKeepFortify = false;
-                FormVideo_AlmOut(Para.FormVideoStr[36]);
+                FormVideo_AddLog(Para.FormVideoStr[36]);
             }
 
             // All three alarm recordings end with arming. Manual recording is left to preview.
@@ -1393,9 +1393,9 @@ namespace DigitalVideoRecorderGUI
             m_chnStatus.bFortifyOn = false;
 
             // Preview uses the same connection, so it is dropped only when preview is off.
-            if (!m_chnStatus.bPreviewOn && m_chnStatus.bConnetOn)
+            if (!m_chnStatus.bPreviewOn && m_chnStatus.bConnectOn)
             {
-                m_chnStatus.bConnetOn = false;
+                m_chnStatus.bConnectOn = false;
                 axFENVIRIOPlugin1.Disconnect();
                 if ((m_enFormVideoType == MyDef.ENUM_FORM_VIDEO_TYPE.PREVIEW) && !m_bClosing)
                 {
@@ -1427,7 +1427,7 @@ namespace DigitalVideoRecorderGUI
                 }
                 m_chnStatus.bTalkOn = true;
                 Thread.Sleep(100);
-                FormVideo_AlmOut(Para.FormVideoStr[37]);
+                FormVideo_AddLog(Para.FormVideoStr[37]);
                 this.Invalidate();
                 return true;
             }
@@ -1451,7 +1451,7 @@ namespace DigitalVideoRecorderGUI
                     return false;
                 }
                 m_chnStatus.bTalkOn = false;
-                FormVideo_AlmOut(Para.FormVideoStr[38]);
+                FormVideo_AddLog(Para.FormVideoStr[38]);
                 this.Invalidate();
                 return true;
             }
@@ -1467,10 +1467,10 @@ namespace DigitalVideoRecorderGUI
         /// </summary>
         public void StartRemoteReplay(string strRemoteInfo)
         {
-            if (m_chnStatus.bConnetOn)
+            if (m_chnStatus.bConnectOn)
             {
                 axFENVIRIOPlugin1.Disconnect();
-                m_chnStatus.bConnetOn = false;
+                m_chnStatus.bConnectOn = false;
             }
 
             short rtspPort = (short)cfgInfo.GetDevRtspPort(m_devInfo.strIp);
@@ -1481,7 +1481,7 @@ namespace DigitalVideoRecorderGUI
 
             if (axFENVIRIOPlugin1.ConnectEx3(m_devInfo.strIp, rtspPort, "", "", m_devInfo.nChnIndex, 0, strRemoteInfo) == 0)
             {
-                m_chnStatus.bConnetOn = true;
+                m_chnStatus.bConnectOn = true;
                 Thread.Sleep(100);
                 if (axFENVIRIOPlugin1.ShowVideo() == 0)
                 {
@@ -1496,10 +1496,10 @@ namespace DigitalVideoRecorderGUI
 
         public void StopRemoteReplay()
         {
-            if (m_chnStatus.bConnetOn)
+            if (m_chnStatus.bConnectOn)
             {
                 axFENVIRIOPlugin1.Disconnect();
-                m_chnStatus.bConnetOn = false;
+                m_chnStatus.bConnectOn = false;
             }
             if (m_chnStatus.bPreviewOn)
             {
@@ -1523,7 +1523,7 @@ namespace DigitalVideoRecorderGUI
             string strJpgFile = strPath + m_devInfo.strName + "_" + m_devInfo.nChnIndex.ToString() + "_"
                 + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".jpg";
             axFENVIRIOPlugin1.SaveScreen(strJpgFile);
-            FormVideo_AlmOut(Para.FormVideoStr[39] + strJpgFile);
+            FormVideo_AddLog(Para.FormVideoStr[39] + strJpgFile);
             return strJpgFile;
         }
 
@@ -1586,7 +1586,7 @@ namespace DigitalVideoRecorderGUI
 
         public bool IsConnectOn()
         {
-            return m_chnStatus.bConnetOn;
+            return m_chnStatus.bConnectOn;
         }
 
         public bool IsPreviewOn()
@@ -1658,9 +1658,9 @@ namespace DigitalVideoRecorderGUI
         /// </summary>
         private void axFENVIRIOPlugin1_rockAlarmEvent(object sender, AxJalneVan._DRSAVPluginEvents_rockAlarmEventEvent e)
         {
-            if ((m_enFormVideoType == MyDef.ENUM_FORM_VIDEO_TYPE.PREVIEW) && m_chnStatus.bConnetOn && (e.nType == 258))
+            if ((m_enFormVideoType == MyDef.ENUM_FORM_VIDEO_TYPE.PREVIEW) && m_chnStatus.bConnectOn && (e.nType == 258))
             {
-                FormVideo_AlmOut(Para.FormVideoStr[40]);
+                FormVideo_AddLog(Para.FormVideoStr[40]);
                 NotifyEvent.Invoke(this, e.nType, 0);
             }
         }
@@ -1717,7 +1717,7 @@ namespace DigitalVideoRecorderGUI
             }
         }
 
-        public void PtzControl(int protcol, int cmd, int speed, int address, int baudrate)
+        public void PtzControl(int protocol, int cmd, int speed, int address, int baudrate)
         {
             // Uses the device's configured rcfg port, and 0 means none. speed is cast to byte and
             // address to short, so only their low bits reach the plugin.
@@ -1729,7 +1729,7 @@ namespace DigitalVideoRecorderGUI
 
             try
             {
-                axFENVIRIOPlugin1.SendPtzEx(protcol, rcfgPort, cmd, (byte)speed, 0, (short)address, baudrate);
+                axFENVIRIOPlugin1.SendPtzEx(protocol, rcfgPort, cmd, (byte)speed, 0, (short)address, baudrate);
             }
             catch (Exception)
             {
@@ -1751,7 +1751,7 @@ namespace DigitalVideoRecorderGUI
         /// With no device, or during the post-restore lock, every item is disabled. Playback
         /// windows keep their enabled state otherwise.
         /// </summary>
-        private void contextMenuStripLeftClick_VisableChanged(object sender, EventArgs e)
+        private void contextMenuStripLeftClick_VisibleChanged(object sender, EventArgs e)
         {
             if ((m_devInfo == null) || m_lock_user_opera)
             {

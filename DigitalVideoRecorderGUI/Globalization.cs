@@ -314,7 +314,7 @@ namespace DigitalVideoRecorderGUI
         /// is exactly named ContextMenuStrip are handled. This method also overwrites formName with
         /// the control's name.
         /// </summary>
-        public void SetContextenmustrip(Control control, string Culture)
+        public void SetContextMenuStrip(Control control, string Culture)
         {
             var ListFields = control.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             formName = control.Name;

@@ -26,7 +26,7 @@ namespace DigitalVideoRecorderGUI
         private int m_TimeLineStartPos;
         private int m_TimeLineHeadHeight;
         private int m_TimeLineTopPos;
-        private int m_TimeLineForntWidth;
+        private int m_TimeLineFrontWidth;
         private int m_TimeLinePerChnHeight;
         private int m_TimeLinemiddlePos;
         private int m_TimeLineBlockCnt;
@@ -45,10 +45,10 @@ namespace DigitalVideoRecorderGUI
         /// </summary>
         private int m_CurrentOffsetInWidth;
         //记忆
-        private bool m_bDraging;	//标识是否正在按住鼠标
+        private bool m_bDragging;	//标识是否正在按住鼠标
         private int  m_nCurMousePosX;
         //其它显示内容
-        private string m_TimeLineForntHeadText;
+        private string m_TimeLineFrontHeadText;
         private string []m_strChannelTitle = new string[4];
         //回放时间列表
         private List<RemoteFileInfo>[] m_lstRemoteFileInfo = new List<RemoteFileInfo>[4];
@@ -66,9 +66,9 @@ namespace DigitalVideoRecorderGUI
             m_textFont = new Font("宋体",9,FontStyle.Bold);
             m_HalfTextFontHeight = 8;
             m_TimeLineHeadHeight = 30;
-            m_TimeLineForntWidth = 80;
+            m_TimeLineFrontWidth = 80;
             m_TimeLineBlockCnt = 12;
-            m_TimeLineForntHeadText = Para.INCIDENTS;
+            m_TimeLineFrontHeadText = Para.INCIDENTS;
             m_Scale = 1;
             m_strCurSelDate = "";
             if (m_replay_type == 1)	//远程回放
@@ -91,14 +91,14 @@ namespace DigitalVideoRecorderGUI
             // into m_TimeLineBlockCnt blocks. For example, a width of 500 gives 420 % 12 = 0, but 505
             // gives 5, so the column is 85. Each call starts again from 80, so resizing does not
             // add up.
-            m_TimeLineForntWidth = 80 + (m_Rect.Width - 80) % m_TimeLineBlockCnt;
+            m_TimeLineFrontWidth = 80 + (m_Rect.Width - 80) % m_TimeLineBlockCnt;
             // The same adjustment of the 30 px header lets the height below it split evenly into 4
             // channel rows.
             m_TimeLineHeadHeight = 30 + (m_Rect.Height - 30) % 4;
-            m_TimeLineStartPos = m_Rect.Left + m_TimeLineForntWidth;
+            m_TimeLineStartPos = m_Rect.Left + m_TimeLineFrontWidth;
             m_TimeLineTopPos = m_Rect.Top + m_TimeLineHeadHeight;
-            m_TimeLinemiddlePos = m_TimeLineStartPos + (m_Rect.Width - m_TimeLineForntWidth) / 2;
-            m_TimeLinePerBlockWidth = (m_Rect.Width - m_TimeLineForntWidth) / m_TimeLineBlockCnt;
+            m_TimeLinemiddlePos = m_TimeLineStartPos + (m_Rect.Width - m_TimeLineFrontWidth) / 2;
+            m_TimeLinePerBlockWidth = (m_Rect.Width - m_TimeLineFrontWidth) / m_TimeLineBlockCnt;
             m_TimeLinePerChnHeight = (m_Rect.Height - m_TimeLineHeadHeight) / 4;
             switch (m_Scale)
             {
@@ -170,7 +170,7 @@ namespace DigitalVideoRecorderGUI
             Font font = new System.Drawing.Font("arial", 8, FontStyle.Regular);
             while (startSec <= endSec)
             {
-                x = m_Rect.Left + m_TimeLineForntWidth + offset;
+                x = m_Rect.Left + m_TimeLineFrontWidth + offset;
                 y = m_Rect.Top + m_TimeLineHeadHeight;
                 y2 = m_Rect.Bottom;
                 // TimeSpan.Hours wraps at 24, so seconds past one day are shown as the next day's
@@ -204,7 +204,7 @@ namespace DigitalVideoRecorderGUI
             string text = m_strCurSelDate + "     " + span.Hours.ToString("00") + ":" + span.Minutes.ToString("00") + ":" + span.Seconds.ToString("00");
             // The text starts 80 px left of the marker so that it sits roughly centred over it.
             graph.DrawString(text, m_textFont, Brushes.SkyBlue, new PointF(m_TimeLinemiddlePos - 80, m_Rect.Top));
-            graph.DrawString(m_TimeLineForntHeadText, m_textFont, Brushes.SkyBlue, new PointF(m_Rect.Left + 8, m_Rect.Top));
+            graph.DrawString(m_TimeLineFrontHeadText, m_textFont, Brushes.SkyBlue, new PointF(m_Rect.Left + 8, m_Rect.Top));
         }
         //绘制横向划分通道的线,只有4个通道
         private void DrawHorizontalCompartLine(Graphics graph)
@@ -349,7 +349,7 @@ namespace DigitalVideoRecorderGUI
                                     eventDuration = 1;
                                 }
                                 onOff = false;
-                                int postion = m_TimeLinemiddlePos + (int)((eventStartSec - m_CurrentOffsetInSecond) * m_TimeLinePerSecWidth);
+                                int position = m_TimeLinemiddlePos + (int)((eventStartSec - m_CurrentOffsetInSecond) * m_TimeLinePerSecWidth);
                                 int width = (int)(eventDuration * m_TimeLinePerSecWidth);
                                 int top = m_Rect.Top + m_TimeLineHeadHeight + m_TimeLinePerChnHeight * i + 1;
                                 int height = m_TimeLinePerChnHeight / 2 - 1;
@@ -357,7 +357,7 @@ namespace DigitalVideoRecorderGUI
                                 {
                                     width = 2;
                                 }
-                                graph.FillRectangle(brushAlmStart, postion, top, width, height);
+                                graph.FillRectangle(brushAlmStart, position, top, width, height);
                             }
                         }
                         else if (roundSec == type)
@@ -370,9 +370,9 @@ namespace DigitalVideoRecorderGUI
                     // row, whatever the channel.
                     if (onOff)
                     {
-                        int postion = m_TimeLinemiddlePos + (int)((eventStartSec - m_CurrentOffsetInSecond) * m_TimeLinePerSecWidth);
+                        int position = m_TimeLinemiddlePos + (int)((eventStartSec - m_CurrentOffsetInSecond) * m_TimeLinePerSecWidth);
                         int width = 2;
-                        graph.FillRectangle(brushAlmStart, postion, m_Rect.Top + m_TimeLineHeadHeight + 7, width, 14);
+                        graph.FillRectangle(brushAlmStart, position, m_Rect.Top + m_TimeLineHeadHeight + 7, width, 14);
                     }
                 }
             }
@@ -380,19 +380,19 @@ namespace DigitalVideoRecorderGUI
         //MOUSE_INPUT消息处理函数
         public void MouseDown(object sender, MouseEventArgs e)
         {
-            m_bDraging = true;
+            m_bDragging = true;
             m_nCurMousePosX = e.X;
         }
         public void MouseUp(object sender, MouseEventArgs e)
         {
-            m_bDraging = false;
+            m_bDragging = false;
         }
         public void MouseMove(object sender, MouseEventArgs e)
         {
             // The mouse-move events that follow MouseDown update the drag origin, so each move
             // applies only the change since the last event.
             if (e.X == m_nCurMousePosX) return;
-            if (!m_bDraging) return;
+            if (!m_bDragging) return;
             // Dragging right lowers the offset and moves the view back in time.
             m_CurrentOffsetInWidth += m_nCurMousePosX - e.X;
             // The offset is clamped to the range 0 to one full day width.
@@ -451,7 +451,7 @@ namespace DigitalVideoRecorderGUI
         {
             m_strChannelTitle[chnIndex] = strTitle;
         }
-        public void SelCurSelDate(string strDate)
+        public void SetCurSelDate(string strDate)
         {
             m_strCurSelDate = strDate;
         }

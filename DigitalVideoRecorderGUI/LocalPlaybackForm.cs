@@ -324,7 +324,7 @@ namespace DigitalVideoRecorderGUI
                     TreeNode tempTreeNode = new TreeNode(monitorTable[i].NodeName);
                     tempTreeNode.Tag = monitorTable[i].NodeType;
                     // 判断增加节点的类型
-                    if (monitorTable[i].NodeType == (Int32)MyDef.ENUM_DB_MONITOR_NODE_TYPE.MONIROR_AREA)
+                    if (monitorTable[i].NodeType == (Int32)MyDef.ENUM_DB_MONITOR_NODE_TYPE.MONITOR_AREA)
                     {
                         tempTreeNode.ImageIndex = 0;
                         tempTreeNode.SelectedImageIndex = 0;

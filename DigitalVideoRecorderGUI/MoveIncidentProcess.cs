@@ -87,7 +87,7 @@ namespace DigitalVideoRecorderGUI
 
         public void SetCurSelDate(string strDate)
         {
-            m_IncidentsTimeline.SelCurSelDate(strDate);
+            m_IncidentsTimeline.SetCurSelDate(strDate);
         }
 
         public void SetCurSelDate(DateTime dateTime)

@@ -34,7 +34,7 @@ namespace DigitalVideoRecorderGUI
         {
             AREA = 0,
             TOP = AREA,
-            MONIROR_AREA = AREA,
+            MONITOR_AREA = AREA,
             SUB_AREA = 1,
             MONITOR_AREA_SUB = SUB_AREA,
             VIDEO = 2,

@@ -22,11 +22,11 @@ namespace DigitalVideoRecorderGUI
         public string strDevName;	//录像设备的名称
         public int chnIndex;	//录像设备的通道号
     }
-    public class RepalyInfo
+    public class ReplayInfo
     {	
 	    public string	FullFileName;
 	    public int	startTime;
-	    public int	RepalyTimeLen;	
+	    public int	ReplayTimeLen;	
     }
 
     /// <summary>

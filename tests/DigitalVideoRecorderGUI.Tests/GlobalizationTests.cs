@@ -50,7 +50,7 @@ namespace DigitalVideoRecorderGUI.Tests
         {
             LanguageForm form = new LanguageForm();
 
-            new Globalization().SetContextenmustrip(form, Globalization.Lang);
+            new Globalization().SetContextMenuStrip(form, Globalization.Lang);
 
             Assert.Equal("Quit", form.MenuItems[1].Text);
         }

@@ -125,13 +125,13 @@ namespace DigitalVideoRecorderGUI.Tests
         {
             IncidentsTimeline timeline = new IncidentsTimeline(0);
             timeline.SetRect(new System.Drawing.Rectangle(0, 0, 505, 203));
-            int[] first = { Field<int>(timeline, "m_TimeLineForntWidth"), Field<int>(timeline, "m_TimeLineHeadHeight") };
+            int[] first = { Field<int>(timeline, "m_TimeLineFrontWidth"), Field<int>(timeline, "m_TimeLineHeadHeight") };
 
             timeline.SetRect(new System.Drawing.Rectangle(0, 0, 510, 201));
             timeline.SetRect(new System.Drawing.Rectangle(0, 0, 505, 203));
 
             Assert.Equal(new[] { 85, 31 }, first);
-            Assert.Equal(first, new[] { Field<int>(timeline, "m_TimeLineForntWidth"), Field<int>(timeline, "m_TimeLineHeadHeight") });
+            Assert.Equal(first, new[] { Field<int>(timeline, "m_TimeLineFrontWidth"), Field<int>(timeline, "m_TimeLineHeadHeight") });
         }
 
         [Fact]

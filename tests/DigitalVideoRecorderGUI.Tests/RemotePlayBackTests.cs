@@ -225,8 +225,8 @@ namespace DigitalVideoRecorderGUI.Tests
             FormRemotePlayBack page = OpenPage();
             Search(page);
 
-            page.FormRemotePlayBack_devReoprt(m_devName, 0, 2, 0, DaySec + 7200, DaySec + 7230);
-            page.FormRemotePlayBack_devReoprt(m_devName, 0, 2, 0xFFFF, DaySec, DaySec + 86400);
+            page.FormRemotePlayBack_devReport(m_devName, 0, 2, 0, DaySec + 7200, DaySec + 7230);
+            page.FormRemotePlayBack_devReport(m_devName, 0, 2, 0xFFFF, DaySec, DaySec + 86400);
 
             Assert.Equal(new[] { "3600+39600", "50400+3600" }, Timeline(page, 0));
             List<RemoteFileInfo> events = Field<List<RemoteFileInfo>[]>(TimelineOf(page), "m_lstRemoteEventInfo")[0];
@@ -244,10 +244,10 @@ namespace DigitalVideoRecorderGUI.Tests
             FormRemotePlayBack page = OpenPage();
             Search(page);
 
-            page.FormRemotePlayBack_devReoprt(m_devName, 0, 0, 0, DaySec + 86400 + 3661, DaySec + 86400 + 3761);
-            page.FormRemotePlayBack_devReoprt(m_devName, 0, 1, 1, DaySec + 7200, DaySec + 86400 + 7250);
-            page.FormRemotePlayBack_devReoprt(m_devName, 1, 0, 0, DaySec + 100, DaySec + 200);
-            page.FormRemotePlayBack_devReoprt(m_devName, 0, 0, 0xFFFF, DaySec, DaySec + 86400);
+            page.FormRemotePlayBack_devReport(m_devName, 0, 0, 0, DaySec + 86400 + 3661, DaySec + 86400 + 3761);
+            page.FormRemotePlayBack_devReport(m_devName, 0, 1, 1, DaySec + 7200, DaySec + 86400 + 7250);
+            page.FormRemotePlayBack_devReport(m_devName, 1, 0, 0, DaySec + 100, DaySec + 200);
+            page.FormRemotePlayBack_devReport(m_devName, 0, 0, 0xFFFF, DaySec, DaySec + 86400);
 
             Assert.Equal(new[] { "3661+100", "7200+50" }, Timeline(page, 0));
         }
