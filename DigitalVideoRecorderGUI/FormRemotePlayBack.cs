@@ -185,20 +185,20 @@ namespace DigitalVideoRecorderGUI
       }
       public void FormRemotePlayBack_devStatus(string strDevName, string strDevIp, uint chnIndex, uint status)
       {
-        int strID = 0;
+        int imageIndex = 0;
         // Channel index 255 stands for the whole device node. Status 1 selects image 2 (device
         // normal) and status 2 selects image 3 (device alarm). Any other status leaves index 0.
         if (255 == chnIndex)
         {
           if (1 == status)
           {
-            strID = 2;
+            imageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
           }
           else if (2 == status)
           {
-            strID = 3;
+            imageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_ALARM;
           }
-          TreeItemUpdateDisplay(strDevName, 255, strID);
+          TreeItemUpdateDisplay(strDevName, 255, imageIndex);
         }
       }
       private void FormRemotePlayBack_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
@@ -381,25 +381,25 @@ namespace DigitalVideoRecorderGUI
         treeViewMonitorArea.Enabled = true;
         monthCalendarPlayBack.Enabled = true;
       }
-      public void TreeItemUpdateDisplay(string strDevName, int chnIndex, int type)
+      public void TreeItemUpdateDisplay(string strDevName, int chnIndex, int imageIndex)
       {
         TreeNode devNode = MyDef.FindNodeExt((treeViewMonitorArea.Nodes.Count > 0) ? treeViewMonitorArea.Nodes[0] : null, strDevName);
         if (devNode != null)
         {
           if (255 == chnIndex)
           {
-            devNode.ImageIndex = type;
-            devNode.SelectedImageIndex = type;
-            devNode.StateImageIndex = type;
+            devNode.ImageIndex = imageIndex;
+            devNode.SelectedImageIndex = imageIndex;
+            devNode.StateImageIndex = imageIndex;
           }
           else
           {
             if (devNode.Nodes.Count > chnIndex)
             {
               // The bounds check skips channel indexes beyond the device's child nodes.
-              devNode.Nodes[chnIndex].ImageIndex = type;
-              devNode.Nodes[chnIndex].SelectedImageIndex = type;
-              devNode.Nodes[chnIndex].StateImageIndex = type;
+              devNode.Nodes[chnIndex].ImageIndex = imageIndex;
+              devNode.Nodes[chnIndex].SelectedImageIndex = imageIndex;
+              devNode.Nodes[chnIndex].StateImageIndex = imageIndex;
             }
           }
         }
@@ -447,8 +447,8 @@ namespace DigitalVideoRecorderGUI
           return;
         }
         TreeView treeView = treeViewMonitorArea;
-        DVRDataSetTableAdapters.DeviceInfoTableAdapter DeviceInfoTableAdapter = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.DeviceInfoTableAdapter();
-        DVRDataSetTableAdapters.MonitorAreaTableAdapter MonitorAreaTableAdapter = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.MonitorAreaTableAdapter();
+        DVRDataSetTableAdapters.DeviceInfoTableAdapter deviceInfoTableAdapter = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.DeviceInfoTableAdapter();
+        DVRDataSetTableAdapters.MonitorAreaTableAdapter monitorAreaTableAdapter = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.MonitorAreaTableAdapter();
         DVRDataSet.DeviceInfoDataTable deviceInfoDataTable = new DVRDataSet.DeviceInfoDataTable();
         DVRDataSet.MonitorAreaDataTable monitorAreaDataTable = new DVRDataSet.MonitorAreaDataTable();
         try
@@ -456,7 +456,7 @@ namespace DigitalVideoRecorderGUI
           // The tree is rebuilt each time it becomes visible, so any earlier check marks are lost.
           treeView.Nodes.Clear();
 
-          MonitorAreaTableAdapter.Fill(monitorAreaDataTable);
+          monitorAreaTableAdapter.Fill(monitorAreaDataTable);
           for (int i = 0; i < monitorAreaDataTable.Count; i++)
           {
             System.Windows.Forms.TreeNode treeNodeTmp = new System.Windows.Forms.TreeNode(monitorAreaDataTable[i].NodeName);
@@ -475,20 +475,20 @@ namespace DigitalVideoRecorderGUI
               treeNodeTmp.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
               // Parents are looked up in the tree built so far, so a row whose parent comes later
               // in the table is dropped.
-              TreeNode nodeTmp = MyDef.FindNodeExt(treeView.TopNode, monitorAreaDataTable[i].NodeParent);
-              if (nodeTmp != null)
+              TreeNode parentNode = MyDef.FindNodeExt(treeView.TopNode, monitorAreaDataTable[i].NodeParent);
+              if (parentNode != null)
               {
-                nodeTmp.Nodes.Add(treeNodeTmp);
+                parentNode.Nodes.Add(treeNodeTmp);
               }
             }
             else if ((int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.VIDEO == monitorAreaDataTable[i].NodeType)
             {
-              treeNodeTmp.ImageIndex = 2;
-              treeNodeTmp.SelectedImageIndex = 2;
-              treeNodeTmp.StateImageIndex = 2;
-              TreeNode nodeTmp = MyDef.FindNodeExt(treeView.TopNode, monitorAreaDataTable[i].NodeParent);
+              treeNodeTmp.ImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+              treeNodeTmp.SelectedImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+              treeNodeTmp.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+              TreeNode parentNode = MyDef.FindNodeExt(treeView.TopNode, monitorAreaDataTable[i].NodeParent);
               deviceInfoDataTable.Clear();
-              DeviceInfoTableAdapter.FillByName(deviceInfoDataTable, treeNodeTmp.Text, (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.VIDEO);
+              deviceInfoTableAdapter.FillByName(deviceInfoDataTable, treeNodeTmp.Text, (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.VIDEO);
               // Channel nodes are added only when exactly one device row matches. With no match or
               // duplicate rows, the device node has no channels.
               if (deviceInfoDataTable.Count == 1)
@@ -501,9 +501,9 @@ namespace DigitalVideoRecorderGUI
                 nodeChnADD.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.REP_NORMAL;
                 treeNodeTmp.Nodes.Add(nodeChnADD);
               }
-              if (nodeTmp != null)
+              if (parentNode != null)
               {
-                nodeTmp.Nodes.Add(treeNodeTmp);
+                parentNode.Nodes.Add(treeNodeTmp);
               }
               // Channel 255 asks for the status of the whole device, the same value that
               // FormRemotePlayBack_devStatus and TreeItemUpdateDisplay treat as the device node.
@@ -511,12 +511,12 @@ namespace DigitalVideoRecorderGUI
             }
             else if ((int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.NVR == monitorAreaDataTable[i].NodeType)
             {
-              treeNodeTmp.ImageIndex = 2;
-              treeNodeTmp.SelectedImageIndex = 2;
-              treeNodeTmp.StateImageIndex = 2;
-              TreeNode nodeTmp = MyDef.FindNodeExt(treeView.TopNode, monitorAreaDataTable[i].NodeParent);
+              treeNodeTmp.ImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+              treeNodeTmp.SelectedImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+              treeNodeTmp.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+              TreeNode parentNode = MyDef.FindNodeExt(treeView.TopNode, monitorAreaDataTable[i].NodeParent);
               deviceInfoDataTable.Clear();
-              DeviceInfoTableAdapter.FillByName(deviceInfoDataTable, treeNodeTmp.Text, (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.NVR);
+              deviceInfoTableAdapter.FillByName(deviceInfoDataTable, treeNodeTmp.Text, (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.NVR);
               if (deviceInfoDataTable.Count == 1)
               {
                 // CHN_INDEX is used as the channel count, and a count of zero adds no channels.
@@ -533,9 +533,9 @@ namespace DigitalVideoRecorderGUI
                   treeNodeTmp.Nodes.Add(nodeChnADD);
                 }
               }
-              if (nodeTmp != null)
+              if (parentNode != null)
               {
-                nodeTmp.Nodes.Add(treeNodeTmp);
+                parentNode.Nodes.Add(treeNodeTmp);
               }
               FENVIRIOAlarm_getDevChnStatus(treeNodeTmp.Text, null, 255);
             }
@@ -634,8 +634,8 @@ namespace DigitalVideoRecorderGUI
           return;
         }
 
-        DigitalVideoRecorderGUI.DVRDataSetTableAdapters.DeviceInfoTableAdapter DeviceInfoTableAdapter;
-        int forDVRParent = 0;
+        DigitalVideoRecorderGUI.DVRDataSetTableAdapters.DeviceInfoTableAdapter deviceInfoTableAdapter;
+        int paneIndex = 0;
         for (int i = 0; i < 4; i++)
         {
           if (m_tnReplay[i] != null)
@@ -658,8 +658,8 @@ namespace DigitalVideoRecorderGUI
             {
               return;
             }
-            DeviceInfoTableAdapter = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.DeviceInfoTableAdapter();
-            DVRDataSet.DeviceInfoDataTable deviceInfoDataTable1 = DeviceInfoTableAdapter.GetDataByName(deviceInfo.strName, deviceInfo.nDevType);
+            deviceInfoTableAdapter = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.DeviceInfoTableAdapter();
+            DVRDataSet.DeviceInfoDataTable deviceInfoDataTable1 = deviceInfoTableAdapter.GetDataByName(deviceInfo.strName, deviceInfo.nDevType);
             if (1 == deviceInfoDataTable1.Count)
             {
               deviceInfo.strIp = deviceInfoDataTable1[0].DEV_IP_STRING;
@@ -671,36 +671,36 @@ namespace DigitalVideoRecorderGUI
               return;
             }
             // Panes are filled from 0 upward in the order channels were taken.
-            m_formVideoReplay[forDVRParent].SetDeviceInfo(deviceInfo);
-            m_formVideoReplay[forDVRParent].ShowTitle(true);
-            forDVRParent++;
+            m_formVideoReplay[paneIndex].SetDeviceInfo(deviceInfo);
+            m_formVideoReplay[paneIndex].ShowTitle(true);
+            paneIndex++;
           }
         }
-        DateTime jsStartTime = new DateTime(1970, 1, 1);
-        DateTime jsNowTime = new DateTime();
-        jsNowTime = jsNowTime.AddSeconds(1);
-        // The divisor is a DateTime built from one second, so it holds 10,000,000 ticks and dt
-        // becomes whole seconds from 1970-01-01 to midnight of the selected day. For example, the
-        // day after the epoch gives 86400.
-        uint dt = (uint)((monthCalendarPlayBack.SelectionStart.Ticks - jsStartTime.Ticks) / jsNowTime.Ticks);
+        DateTime epochStart = new DateTime(1970, 1, 1);
+        DateTime oneSecond = new DateTime();
+        oneSecond = oneSecond.AddSeconds(1);
+        // The divisor is a DateTime built from one second, so it holds 10,000,000 ticks and
+        // dayStartSec becomes whole seconds from 1970-01-01 to midnight of the selected day. For
+        // example, the day after the epoch gives 86400.
+        uint dayStartSec = (uint)((monthCalendarPlayBack.SelectionStart.Ticks - epochStart.Ticks) / oneSecond.Ticks);
         m_moveIncidentProcess.SetCurSelDate(monthCalendarPlayBack.SelectionStart);
         for (int i = 0; i < 4; i++)
         {
           if (m_formVideoReplay[i].GetDeviceInfo() != null)
           {
             string strDevName = m_formVideoReplay[i].GetDeviceInfo().strName;
-            uint strID1 = (uint)m_formVideoReplay[i].GetDeviceInfo().nChnIndex;
-            uint strID2 = (uint)m_formVideoReplay[i].GetDeviceInfo().nStreamIndex;
+            uint chnIndex = (uint)m_formVideoReplay[i].GetDeviceInfo().nChnIndex;
+            uint streamIndex = (uint)m_formVideoReplay[i].GetDeviceInfo().nStreamIndex;
             // Sleep(0) gives up the rest of the UI thread's time slice between requests.
             System.Threading.Thread.Sleep(0);
             if (checkBoxReplayByEvent.Checked)
             {
-              // The query window is exactly one day, from dt to dt + 86400 seconds.
-              FENVIRIOAlarm_getRemoteEventList(strDevName, strID1, strID2, (uint)MyDef.ENUM_EVT.EVT_REC, dt, dt + (uint)(3600 * 24));
+              // The query window is exactly one day, from dayStartSec to dayStartSec + 86400 seconds.
+              FENVIRIOAlarm_getRemoteEventList(strDevName, chnIndex, streamIndex, (uint)MyDef.ENUM_EVT.EVT_REC, dayStartSec, dayStartSec + (uint)(3600 * 24));
             }
             else
             {
-              FENVIRIOAlarm_getRemoteFileList(strDevName, strID1, strID2, dt, dt + (uint)(3600 * 24));
+              FENVIRIOAlarm_getRemoteFileList(strDevName, chnIndex, streamIndex, dayStartSec, dayStartSec + (uint)(3600 * 24));
             }
             // Results arrive later through FormRemotePlayBack_devReport, which refills this list.
             m_remoteFileList[i].Clear();

@@ -400,12 +400,12 @@ namespace DigitalVideoRecorderGUI
         }
 
         /// <summary>
-        /// Only message code 513 is handled. It disconnects the channel and unbinds the device from
-        /// this window.
+        /// Only USR_MSG_EVT_SYSERROR is handled. It disconnects the channel and unbinds the device
+        /// from this window.
         /// </summary>
         public void FormVideo_usrTransport(string strParam1, string strParam2, UInt32 ulParam3, UInt32 ulParam4)
         {
-            if (ulParam4 != 513)
+            if (ulParam4 != (uint)MyDef.ENUM_USR_MSG_EVENT.USR_MSG_EVT_SYSERROR)
             {
                 return;
             }

@@ -34,7 +34,7 @@ namespace DigitalVideoRecorderGUI
         private int m_TimeLinePerDayWidth;
         private float m_TimeLinePerSecWidth;
         //比例
-        private int m_Scale;		//1:1/4; 2:1/2; 3:1; 4:2; 5:6; 6:12,(时间刻度:1个block所代表的小时)
+        private int m_Scale;		//1:6; 2:2; 3:1; 4:1/2; 5:1/6; 6:1/12,(时间刻度:1个block所代表的小时)
         /// <summary>
         /// The time of day at the centre marker, in seconds.
         /// </summary>
@@ -143,7 +143,7 @@ namespace DigitalVideoRecorderGUI
             int baseSec = 0;
             int startSec = 0;
             int endSec = 0;
-            int perBlockSec = 1 * 24 * 60 * 60; //24小时的秒数,
+            int perDaySec = 1 * 24 * 60 * 60; //24小时的秒数,
             int perStepSec = 0;
             int x, y, y2;
             TimeSpan span = new TimeSpan(0);
@@ -161,11 +161,11 @@ namespace DigitalVideoRecorderGUI
             // The first label is placed 6 steps before midnight, which is half of the 12 visible
             // blocks. At scale 1 that is (48h − 36h) % 24h = 12:00, so midnight lines up with the
             // centre marker when the offset is 0.
-            baseSec = (perBlockSec * 2 - perStepSec * 6) % perBlockSec;	//(24h*2 - 3h) %24h = (48h - 3h)%24h = 21h
+            baseSec = (perDaySec * 2 - perStepSec * 6) % perDaySec;	//(24h*2 - 3h) %24h = (48h - 3h)%24h = 21h
             startSec = baseSec;				//如果从21点开始，那么这里就是21点
             // Labels run past a full day plus one more screen of 12 steps, so the strip stays
             // filled up to the maximum offset.
-            endSec = baseSec + perBlockSec + perStepSec * 12;
+            endSec = baseSec + perDaySec + perStepSec * 12;
 
             Font font = new System.Drawing.Font("arial", 8, FontStyle.Regular);
             while (startSec <= endSec)
@@ -210,21 +210,21 @@ namespace DigitalVideoRecorderGUI
         private void DrawHorizontalCompartLine(Graphics graph)
         {
             Pen pen = new Pen(Color.DimGray, 1.0f);
-            int x, y, z;
+            int rowsTop, rowHeight, titleY;
             pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;  //画线的风格
             pen.Width = 1.0f;	//画线的宽度
-            x = m_Rect.Top + m_TimeLineHeadHeight;
-            y = m_TimeLinePerChnHeight;
+            rowsTop = m_Rect.Top + m_TimeLineHeadHeight;
+            rowHeight = m_TimeLinePerChnHeight;
             for (int i = 0; i < 4; i++)
             {
                 // This centres the title in its row, using a half font height of 8 px.
-                z = x + y * i + (y / 2 - m_HalfTextFontHeight);
+                titleY = rowsTop + rowHeight * i + (rowHeight / 2 - m_HalfTextFontHeight);
                 // The title is drawn 20 px into the left column.
-                graph.DrawString(m_strChannelTitle[i], m_textFont, Brushes.SkyBlue, new PointF(m_Rect.Left + 20, z));
-                graph.DrawLine(pen, m_Rect.Left, x + y * i, m_Rect.Right, x + y * i);
+                graph.DrawString(m_strChannelTitle[i], m_textFont, Brushes.SkyBlue, new PointF(m_Rect.Left + 20, titleY));
+                graph.DrawLine(pen, m_Rect.Left, rowsTop + rowHeight * i, m_Rect.Right, rowsTop + rowHeight * i);
             }
             // The fifth line closes the bottom of the last channel row.
-            graph.DrawLine(pen, m_Rect.Left, x + y * 4, m_Rect.Right, x + y * 4);
+            graph.DrawLine(pen, m_Rect.Left, rowsTop + rowHeight * 4, m_Rect.Right, rowsTop + rowHeight * 4);
             pen.Dispose();
         }
         //绘制本地录像文件的区域
@@ -321,8 +321,8 @@ namespace DigitalVideoRecorderGUI
         {
             //事件开始，绿色
             Brush brushAlmStart = Brushes.LightGreen;
-            int roundSec = 1;
-            int closeSec = 2;
+            int almStartType = 1;
+            int almEndType = 2;
 
             for (int i = 0; i < 4; i++)
             {
@@ -341,7 +341,7 @@ namespace DigitalVideoRecorderGUI
                         // one is still open is ignored, and an end with no open start is skipped.
                         if (onOff)
                         {
-                            if (closeSec == type)
+                            if (almEndType == type)
                             {
                                 eventDuration = startTime - eventStartSec;
                                 if (eventDuration < 1)
@@ -360,7 +360,7 @@ namespace DigitalVideoRecorderGUI
                                 graph.FillRectangle(brushAlmStart, position, top, width, height);
                             }
                         }
-                        else if (roundSec == type)
+                        else if (almStartType == type)
                         {
                             eventStartSec = startTime;
                             onOff = true;

@@ -133,7 +133,7 @@ namespace DigitalVideoRecorderGUI
         #region 响应事件
         public void LocalPlaybackForm_usrTransport(string strParam1, string strParam2, uint ulParam3, uint ulParam4)
         {
-            if (0x201 == ulParam4) //Resource Disconnect
+            if ((uint)MyDef.ENUM_USR_MSG_EVENT.USR_MSG_EVT_SYSERROR == ulParam4) //Resource Disconnect
             {
                 for (int j = 0; j < 4; j++)
                 {
@@ -294,11 +294,10 @@ namespace DigitalVideoRecorderGUI
             // pointer is selected here.
             if (e.Button.Equals(MouseButtons.Right))
             {
-                TreeNode nodes = new TreeNode();
-                nodes = this.treeViewMonitorArea.GetNodeAt(e.X, e.Y);
-                if (nodes != null)
+                TreeNode node = this.treeViewMonitorArea.GetNodeAt(e.X, e.Y);
+                if (node != null)
                 {
-                    this.treeViewMonitorArea.SelectedNode = nodes;
+                    this.treeViewMonitorArea.SelectedNode = node;
                 }
             }
 
@@ -306,7 +305,7 @@ namespace DigitalVideoRecorderGUI
 
         private void treeViewMonitorArea_VisibleChanged(object sender, EventArgs e)
         {
-            TreeView treeViewTemp = treeViewMonitorArea as TreeView;
+            TreeView treeViewTemp = treeViewMonitorArea;
             DVRDataSetTableAdapters.DeviceInfoTableAdapter devTa = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.DeviceInfoTableAdapter();
             DVRDataSetTableAdapters.MonitorAreaTableAdapter moTa = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.MonitorAreaTableAdapter();
             DVRDataSet.DeviceInfoDataTable devTable = new DVRDataSet.DeviceInfoDataTable();
@@ -326,16 +325,16 @@ namespace DigitalVideoRecorderGUI
                     // 判断增加节点的类型
                     if (monitorTable[i].NodeType == (Int32)MyDef.ENUM_DB_MONITOR_NODE_TYPE.MONITOR_AREA)
                     {
-                        tempTreeNode.ImageIndex = 0;
-                        tempTreeNode.SelectedImageIndex = 0;
-                        tempTreeNode.StateImageIndex = 0;
+                        tempTreeNode.ImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
+                        tempTreeNode.SelectedImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
+                        tempTreeNode.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
                         treeViewTemp.Nodes.Add(tempTreeNode);
                     }
                     else if (monitorTable[i].NodeType == (Int32)MyDef.ENUM_DB_MONITOR_NODE_TYPE.MONITOR_AREA_SUB)
                     {
-                        tempTreeNode.ImageIndex = 0;
-                        tempTreeNode.SelectedImageIndex = 0;
-                        tempTreeNode.StateImageIndex = 0;
+                        tempTreeNode.ImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
+                        tempTreeNode.SelectedImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
+                        tempTreeNode.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
                         // A parent is looked up among the nodes already added. A row whose parent
                         // has not been added yet, or is missing, is dropped, so the table order
                         // matters.
@@ -347,9 +346,9 @@ namespace DigitalVideoRecorderGUI
                     }
                     else if (monitorTable[i].NodeType == (Int32)MyDef.ENUM_DB_MONITOR_NODE_TYPE.IPC)
                     {
-                        tempTreeNode.ImageIndex = 2;
-                        tempTreeNode.SelectedImageIndex = 2;
-                        tempTreeNode.StateImageIndex = 2;
+                        tempTreeNode.ImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+                        tempTreeNode.SelectedImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+                        tempTreeNode.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
 
                         devTable.Clear();
                         devTa.FillByName(devTable, tempTreeNode.Text, (Int32)MyDef.ENUM_DB_MONITOR_NODE_TYPE.IPC);
@@ -359,9 +358,9 @@ namespace DigitalVideoRecorderGUI
                         {
                             TreeNode tempTreeSub = new TreeNode("00");
                             tempTreeSub.Tag = MyDef.ENUM_DB_MONITOR_NODE_TYPE.CHANNEL;
-                            tempTreeSub.ImageIndex = 5;
-                            tempTreeSub.SelectedImageIndex = 5;
-                            tempTreeSub.StateImageIndex = 5;
+                            tempTreeSub.ImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.CHN_NORMAL;
+                            tempTreeSub.SelectedImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.CHN_NORMAL;
+                            tempTreeSub.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.CHN_NORMAL;
                             tempTreeNode.Nodes.Add(tempTreeSub);
                         }
 
@@ -371,9 +370,9 @@ namespace DigitalVideoRecorderGUI
                     }
                     else if (monitorTable[i].NodeType == (Int32)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEC)
                     {
-                        tempTreeNode.ImageIndex = 2;
-                        tempTreeNode.SelectedImageIndex = 2;
-                        tempTreeNode.StateImageIndex = 2;
+                        tempTreeNode.ImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+                        tempTreeNode.SelectedImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+                        tempTreeNode.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
 
                         devTable.Clear();
                         devTa.FillByName(devTable, tempTreeNode.Text, (Int32)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEC);
@@ -381,14 +380,14 @@ namespace DigitalVideoRecorderGUI
                         {
                             // A DEC gets one channel per unit of CHN_INDEX, named 00, 01 and so
                             // on. A value of 0 or less gives none.
-                            int areaNumber = devTable[0].CHN_INDEX;
-                            for (int j = 0; j < areaNumber; j++)
+                            int nChnCnt = devTable[0].CHN_INDEX;
+                            for (int j = 0; j < nChnCnt; j++)
                             {
                                 TreeNode tempTreeSub = new TreeNode(j.ToString("00"));
                                 tempTreeSub.Tag = MyDef.ENUM_DB_MONITOR_NODE_TYPE.CHANNEL;
-                                tempTreeSub.ImageIndex = 5;
-                                tempTreeSub.SelectedImageIndex = 5;
-                                tempTreeSub.StateImageIndex = 5;
+                                tempTreeSub.ImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.CHN_NORMAL;
+                                tempTreeSub.SelectedImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.CHN_NORMAL;
+                                tempTreeSub.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.CHN_NORMAL;
                                 tempTreeNode.Nodes.Add(tempTreeSub);
                             }
                         }
@@ -436,9 +435,9 @@ namespace DigitalVideoRecorderGUI
             if (null == tn) return;
             // Once a fifth checked channel is counted, the walk stops and the search refuses it.
             if (m_selectTreeNodeCnt > 4) return;
-            // Image index 5 marks a channel node because it is the only index given to channels
-            // when the tree is built.
-            if (5 == tn.ImageIndex)
+            // Image index CHN_NORMAL marks a channel node because it is the only index given to
+            // channels when the tree is built.
+            if ((int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.CHN_NORMAL == tn.ImageIndex)
             {
                 if(tn.Checked)
                 {
@@ -524,8 +523,8 @@ namespace DigitalVideoRecorderGUI
             DVRDataSetTableAdapters.ALARMLOGTableAdapter alarmLogTa = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.ALARMLOGTableAdapter();
 
             // The yyyyMMdd string is the key for both queries and for the timeline's current date.
-            string schoolDate = monthCalendarPlayBack.SelectionRange.Start.ToString("yyyyMMdd");
-            m_moveIncidentProcess.SetCurSelDate(schoolDate);
+            string strSelDate = monthCalendarPlayBack.SelectionRange.Start.ToString("yyyyMMdd");
+            m_moveIncidentProcess.SetCurSelDate(strSelDate);
             int recCount = 0;
             int incidentCount = 0;
             for(int i=0;i<4;i++)
@@ -534,17 +533,17 @@ namespace DigitalVideoRecorderGUI
                 {
                     string strDeviceName = m_formVideoReplay[i].GetDeviceInfo().strName;
                     int nChanIndex = m_formVideoReplay[i].GetDeviceInfo().nChnIndex;
-                    DVRDataSet.RecordInfoDataTable recRow = null;
-                    DVRDataSet.ALARMLOGDataTable alarmLogRow = null;
+                    DVRDataSet.RecordInfoDataTable dtRecord = null;
+                    DVRDataSet.ALARMLOGDataTable dtAlarmLog = null;
                     try
                     {
-                        recRow = recordInfoTa.GetDataByDate(strDeviceName, nChanIndex, schoolDate);
-                        if (recRow.Count > 0)
+                        dtRecord = recordInfoTa.GetDataByDate(strDeviceName, nChanIndex, strSelDate);
+                        if (dtRecord.Count > 0)
                         {
                             recCount++;
                         }
-                        alarmLogRow = alarmLogTa.GetDataByDate(strDeviceName, nChanIndex, schoolDate);
-                        if (alarmLogRow.Count > 1)
+                        dtAlarmLog = alarmLogTa.GetDataByDate(strDeviceName, nChanIndex, strSelDate);
+                        if (dtAlarmLog.Count > 1)
                         {
                             incidentCount++;
                         }
@@ -560,7 +559,7 @@ namespace DigitalVideoRecorderGUI
                     // The timeline slot index equals the pane index, so slot i always describes
                     // pane i. The label is the device name plus "_" and the channel index, for
                     // example "<name>_2".
-                    m_moveIncidentProcess.SetChnInfo(i, strChnName, alarmLogRow, recRow);
+                    m_moveIncidentProcess.SetChnInfo(i, strChnName, dtAlarmLog, dtRecord);
                 }
             }
 

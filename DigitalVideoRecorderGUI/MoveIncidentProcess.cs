@@ -101,7 +101,7 @@ namespace DigitalVideoRecorderGUI
 
         public void SetScale(int scale)
         {
-            m_IncidentsTimeline.SetScale(scale); ;
+            m_IncidentsTimeline.SetScale(scale);
         }
 
         public void SetChnInfo(int chnIndex, string strTitle, DVRDataSet.ALARMLOGDataTable dtEvent, DVRDataSet.RecordInfoDataTable dtRecord)
@@ -551,7 +551,7 @@ namespace DigitalVideoRecorderGUI
             int seekTick = curTime;
             int replayTick = 0;
             int tempIndex = m_nSearchIndex[chnIndex];
-            int tempPirorTime = m_dtAlmLogInfo[chnIndex][tempIndex].EVT_FILE_OFFSET;
+            int tempFileOffset = m_dtAlmLogInfo[chnIndex][tempIndex].EVT_FILE_OFFSET;
             int tempStart = m_dtAlmLogInfo[chnIndex][tempIndex].EVT_FILE_TEMP + m_dtAlmLogInfo[chnIndex][tempIndex].EVT_FILE_OFFSET;
             int tempEnd = tempStart + m_dtAlmLogInfo[chnIndex][tempIndex].EVT_FILE_DURATION;
             if (m_bReplayEnable[chnIndex] == false)
@@ -576,7 +576,7 @@ namespace DigitalVideoRecorderGUI
             }
 
             tempIndex = m_nSearchIndex[chnIndex];
-            tempPirorTime = m_dtAlmLogInfo[chnIndex][tempIndex].EVT_FILE_OFFSET;
+            tempFileOffset = m_dtAlmLogInfo[chnIndex][tempIndex].EVT_FILE_OFFSET;
             tempStart = m_dtAlmLogInfo[chnIndex][tempIndex].EVT_FILE_TEMP + m_dtAlmLogInfo[chnIndex][tempIndex].EVT_FILE_OFFSET;
             tempEnd = tempStart + m_dtAlmLogInfo[chnIndex][tempIndex].EVT_FILE_DURATION;
             string strPath = m_dtAlmLogInfo[chnIndex][tempIndex].HAPPENTIME;
@@ -587,7 +587,7 @@ namespace DigitalVideoRecorderGUI
                 {
                     // Seek is time into the clip plus the clip's offset in the file; e.g. file
                     // 3600, offset 400, timeline 4050 seeks to 450.
-                    m_formVideoReplays[chnIndex].StartReplay(strPath, seekTick - tempStart + tempPirorTime, tempEnd - seekTick);
+                    m_formVideoReplays[chnIndex].StartReplay(strPath, seekTick - tempStart + tempFileOffset, tempEnd - seekTick);
                     m_bReplaying[chnIndex] = true;
                 }
             }
