@@ -40,20 +40,18 @@ namespace DigitalVideoRecorderGUI
                 formName = control.Name;
                 SetControl(control, control.Name, rm, Culture);
             }
-            if ((control.GetType().Name == "" +
-"MenuStrip"))
+            if (control.GetType().Name == "MenuStrip")
             {
-                MenuStrip ms = ((MenuStrip)(control));
+                MenuStrip ms = (MenuStrip)control;
                 try
                 {
-                    for (int i = 0; (i
-                                <= (ms.Items.Count - 1)); i = (i + 1))
+                    for (int i = 0; i < ms.Items.Count; i++)
                     {
                         // Top-level menu keys use the name of the form that owns the strip,
                         // through FindForm, rather than formName. This lets the strip resolve
                         // correctly even when it is passed in directly. A top-level item keeps its
                         // current text when its entry is an empty string.
-                        if ((rm.GetString((control.FindForm().Name + ms.Items[i].Name), ci) != ""))
+                        if (rm.GetString((control.FindForm().Name + ms.Items[i].Name), ci) != "")
                         {
                             ms.Items[i].Text = rm.GetString((control.FindForm().Name + ms.Items[i].Name), ci);
                         }
@@ -64,11 +62,11 @@ namespace DigitalVideoRecorderGUI
                         {
                             continue;
                         }
-                        foreach (ToolStripItem iitem in sm.DropDownItems)
+                        foreach (ToolStripItem subItem in sm.DropDownItems)
                         {
                             // Sub-items are assigned without the empty-string check used for
                             // top-level items, so whatever the lookup returns replaces their text.
-                            iitem.Text = rm.GetString((control.FindForm().Name + iitem.Name), ci);
+                            subItem.Text = rm.GetString((control.FindForm().Name + subItem.Name), ci);
                         }
                     }
                 }
@@ -80,231 +78,141 @@ namespace DigitalVideoRecorderGUI
                     return;
                 }
             }
+            for (int i = 0; i < control.Controls.Count; i++)
             {
+                switch (control.Controls[i].GetType().Name)
                 {
-                    {
+                    case "Label":
+                        case "Button":
+                        case "CheckBox":
+                        case "LinkLabel":
+                        case "PictureBox":
+                        case "TextBox":
+                        // Plain controls are translated only when they
+                        // already show some text. This leaves empty text
+                        // boxes and image-only controls blank even if a
+                        // resource entry exists for them.
+                        if (control.Controls[i].Text != "")
                         {
+                            SetControl(control.Controls[i], (formName + control.Controls[i].Name), rm, Culture);
+                        }
+                        break;
+                        // The group box's own caption is set first. Each
+                        // child is then both translated directly and passed
+                        // back into SetLanguage, so containers nested inside
+                        // the group box are walked in turn.
+                        case "GroupBox":
+                        {
+                            SetControl(control.Controls[i], (formName + control.Controls[i].Name), rm, Culture);
+                            GroupBox grb = (GroupBox)control.Controls[i];
+                            for (int j = 0; j < grb.Controls.Count; j++)
                             {
+                                SetControl(grb.Controls[j], (formName + grb.Controls[j].Name), rm, Culture);
+                                SetLanguage(grb.Controls[j], rm, Culture);
+                            }
+                            break;
+                        }
+                        case "Panel":
+                        {
+                            Panel pan = (Panel)control.Controls[i];
+                            for (int j = 0; j < pan.Controls.Count; j++)
+                            {
+                                SetControl(pan.Controls[j], (formName + pan.Controls[j].Name), rm, Culture);
+                                SetLanguage(pan.Controls[j], rm, Culture);
+                            }
+                            break;
+                        }
+                        case "SplitContainer":
+                        {
+                            SplitContainer sc = (SplitContainer)control.Controls[i];
+                            for (int j = 0; j < sc.Controls.Count; j++)
+                            {
+                                SetControl(sc.Controls[j], (formName + sc.Controls[j].Name), rm, Culture);
+                                SetLanguage(sc.Controls[j], rm, Culture);
+                            }
+                            break;
+                        }
+                        case "TabControl":
+                        {
+                            TabControl tc = (TabControl)control.Controls[i];
+                            for (int j = 0; j < tc.TabPages.Count; j++)
+                            {
+                                SetControl(tc.Controls[j], (formName + tc.TabPages[j].Name), rm, Culture);
+                                SetLanguage(tc.TabPages[j], rm, Culture);
+                            }
+                            break;
+                        }
+                        case "TabPage":
+                        {
+                            SetControl(control.Controls[i], (formName + control.Controls[i].Name), rm, Culture);
+                            TabPage tb = (TabPage)control.Controls[i];
+                            for (int j = 0; j < tb.Controls.Count; j++)
+                            {
+                                SetControl(tb.Controls[j], (formName + tb.Controls[j].Name), rm, Culture);
+                                SetLanguage(tb.Controls[j], rm, Culture);
+                            }
+                            break;
+                        }
+                        case "ListView":
+                        {
+                            ListView lv = (ListView)control.Controls[i];
+                            for (int j = 0; j < lv.Columns.Count; j++)
+                            {
+                                // List view columns are keyed by formName plus the
+                                // column's Tag rather than its Name. A column whose
+                                // Tag is null is looked up under formName alone.
+                                lv.Columns[j].Text = rm.GetString((formName + lv.Columns[j].Tag), ci);
+                            }
+                            break;
+                        }
+                        case "MenuStrip":
+                        {
+                            MenuStrip ms = (MenuStrip)control.Controls[i];
+                            for (int j = 0; j < ms.Items.Count; j++)
+                            {
+                                // Menu strips found among child controls only have
+                                // their top-level items replaced. Drop-down entries
+                                // are not visited on this path, and the lookup
+                                // result is assigned even when it is empty.
+                                ms.Items[j].Text = rm.GetString((control.Controls[i].FindForm().Name + ms.Items[j].Name), ci);
+                            }
+                            break;
+                        }
+                        case "SplitterPanel":
+                        {
+                            SplitterPanel sp = (SplitterPanel)control.Controls[i];
+                            for (int j = 0; j < sp.Controls.Count; j++)
+                            {
+                                SetControl(sp.Controls[j], (formName + sp.Controls[j].Name), rm, Culture);
+                                SetLanguage(sp.Controls[j], rm, Culture);
+                            }
+                            break;
+                        }
+                        case "ComboBox":
+                        {
+                            ComboBox cmbb = (ComboBox)control.Controls[i];
+                            // The drop-downs named ptz_protocol and ptz_baudrate
+                            // are left as they are; every other combo box has
+                            // its entries translated.
+                            if (!(cmbb.Name == "ptz_protocol" || cmbb.Name == "ptz_baudrate"))
+                            {
+                                for (int j = 0; j < cmbb.Items.Count; j++)
                                 {
+                                    // Each entry is replaced by position. The key is
+                                    // formName, the combo box name and the zero-based
+                                    // index, so the entry at index 2 of "cbType" on
+                                    // "MainForm" uses "MainFormcbType2". The resource
+                                    // file therefore needs one entry per item, in the
+                                    // same order as the items; an entry without one
+                                    // keeps its text.
+                                    if (!string.IsNullOrEmpty(rm.GetString((formName + cmbb.Name + j.ToString()), ci)))
                                     {
-                                        {
-                                            {
-                                                {
-                                                    {
-                                                        {
-                                                            {
-                                                                {
-                                                                    {
-                                                                        {
-                                                                            {
-                                                                                {
-                                                                                    {
-                                                                                        int i;
-                                                                                        for (i = 0; (i
-                                                                        < control.Controls.Count); i = (i + 1))
-                                                                                        {
-                                                                                            switch (((control.Controls[i].GetType().Name))
-                                                                                            )
-                                                                                            {
-                                                                                                case "Label":
-                                                                                                    case "Button":
-                                                                                                    case "CheckBox":
-                                                                                                    case "LinkLabel":
-                                                                                                    case "PictureBox":
-                                                                                                    case "TextBox":
-                                                                                                    // Plain controls are translated only when they
-                                                                                                    // already show some text. This leaves empty text
-                                                                                                    // boxes and image-only controls blank even if a
-                                                                                                    // resource entry exists for them.
-                                                                                                    if ((control.Controls[i].Text != ""))
-                                                                                                    {
-                                                                                                        SetControl(control.Controls[i], (formName + control.Controls[i].Name), rm, Culture);
-                                                                                                    }
-                                                                                                    break;
-                                                                                                    // The group box's own caption is set first. Each
-                                                                                                    // child is then both translated directly and passed
-                                                                                                    // back into SetLanguage, so containers nested inside
-                                                                                                    // the group box are walked in turn.
-                                                                                                    case "GroupBox":
-                                                                                                    {
-                                                                                                        SetControl(control.Controls[i], (formName + control.Controls[i].Name), rm, Culture);
-                                                                                                        GroupBox grb = (GroupBox)control.Controls[i];
-                                                                                                        for (int j = 0;
-                                                                                                            (j < grb.Controls.Count);
-                                                                                                            j++
-                                                                                                        )
-                                                                                                        {
-                                                                                                            {
-                                                                                                                SetControl(grb.Controls[j], (formName + grb.Controls[j].Name), rm, Culture);
-                                                                                                                SetLanguage(grb.Controls[j], rm, Culture);
-                                                                                                            }
-                                                                                                        }
-                                                                                                        break;
-                                                                                                    }
-                                                                                                    case "Panel":
-                                                                                                    {
-                                                                                                        Panel pan = (Panel)control.Controls[i];
-                                                                                                        for (int j = 0;
-                                                                                                            (j < pan.Controls.Count);
-                                                                                                            j++
-                                                                                                        )
-                                                                                                        {
-                                                                                                            {
-                                                                                                                SetControl(pan.Controls[j], (formName + pan.Controls[j].Name), rm, Culture);
-                                                                                                                SetLanguage(pan.Controls[j], rm, Culture);
-                                                                                                            }
-                                                                                                        }
-                                                                                                        break;
-                                                                                                    }
-                                                                                                    case "SplitContainer":
-                                                                                                    {
-                                                                                                        SplitContainer sc = (SplitContainer)control.Controls[i];
-                                                                                                        for (int j = 0;
-                                                                                                            (j < sc.Controls.Count);
-                                                                                                            j++
-                                                                                                        )
-                                                                                                        {
-                                                                                                            {
-                                                                                                                SetControl(sc.Controls[j], (formName + sc.Controls[j].Name), rm, Culture);
-                                                                                                                SetLanguage(sc.Controls[j], rm, Culture);
-                                                                                                            }
-                                                                                                        }
-                                                                                                        break;
-                                                                                                    }
-                                                                                                    case "TabControl":
-                                                                                                    {
-                                                                                                        TabControl tc = (TabControl)control.Controls[i];
-                                                                                                        for (int j = 0;
-                                                                                                            (j < tc.TabPages.Count);
-                                                                                                            j++
-                                                                                                        )
-                                                                                                        {
-                                                                                                            {
-                                                                                                                SetControl(tc.Controls[j], (formName + tc.TabPages[j].Name), rm, Culture);
-                                                                                                                SetLanguage(tc.TabPages[j], rm, Culture);
-                                                                                                            }
-                                                                                                        }
-                                                                                                        break;
-                                                                                                    }
-                                                                                                    case "TabPage":
-                                                                                                    {
-                                                                                                        SetControl(control.Controls[i], (formName + control.Controls[i].Name), rm, Culture);
-                                                                                                        TabPage tb = (TabPage)control.Controls[i];
-                                                                                                        for (int j = 0;
-                                                                                                            (j <
-                                                                                                        tb.Controls.Count);
-                                                                                                            j++
-                                                                                                        )
-                                                                                                        {
-                                                                                                            {
-                                                                                                                SetControl(tb.Controls[j], (formName + tb.Controls[j].Name), rm, Culture);
-                                                                                                                SetLanguage(tb.Controls[j], rm, Culture);
-                                                                                                            }
-                                                                                                        }
-                                                                                                        break;
-                                                                                                    }
-                                                                                                    case "ListView":
-                                                                                                    {
-                                                                                                        ListView lv = (ListView)control.Controls[i];
-                                                                                                        for (int j = 0;
-                                                                                                            (j < lv.Columns.Count);
-                                                                                                            j++
-                                                                                                        )
-                                                                                                        {
-                                                                                                            {
-                                                                                                                // List view columns are keyed by formName plus the
-                                                                                                                // column's Tag rather than its Name. A column whose
-                                                                                                                // Tag is null is looked up under formName alone.
-                                                                                                                lv.Columns[j].Text = rm.GetString((formName + lv.Columns[j].Tag), ci);
-                                                                                                            }
-                                                                                                        }
-                                                                                                        break;
-                                                                                                    }
-                                                                                                    case "MenuStrip":
-                                                                                                    {
-                                                                                                        MenuStrip ms = ((MenuStrip)(control.Controls[i]));
-                                                                                                        for (int j = 0;
-                                                                                                            (j <= (ms.Items.Count - 1));
-                                                                                                            j = (j + 1)
-                                                                                                        )
-                                                                                                        {
-                                                                                                            {
-                                                                                                                // Menu strips found among child controls only have
-                                                                                                                // their top-level items replaced. Drop-down entries
-                                                                                                                // are not visited on this path, and the lookup
-                                                                                                                // result is assigned even when it is empty.
-                                                                                                                ms.Items[j].Text = rm.GetString((control.Controls[i].FindForm().Name + ms.Items[j].Name), ci);
-                                                                                                            }
-                                                                                                        }
-                                                                                                        break;
-                                                                                                    }
-                                                                                                    case "SplitterPanel":
-                                                                                                    {
-                                                                                                        SplitterPanel sp = (SplitterPanel)control.Controls[i];
-                                                                                                        for (int j = 0;
-                                                                                                            (j <
-                                                                                                        sp.Controls.Count);
-                                                                                                            j++
-                                                                                                        )
-                                                                                                        {
-                                                                                                            {
-                                                                                                                SetControl(sp.Controls[j], (formName + sp.Controls[j].Name), rm, Culture);
-                                                                                                                SetLanguage(sp.Controls[j], rm, Culture);
-                                                                                                            }
-                                                                                                        }
-                                                                                                        break;
-                                                                                                    }
-                                                                                                    case "ComboBox":
-                                                                                                    {
-                                                                                                        ComboBox cmbb = (ComboBox)control.Controls[i];
-                                                                                                        // The drop-downs named ptz_protocol and ptz_baudrate
-                                                                                                        // are left as they are; every other combo box has
-                                                                                                        // its entries translated.
-                                                                                                        if (!(cmbb.Name == "" +
-                                                                                                                "ptz_protocol" || cmbb.Name == "" +
-                                                                                                                "ptz_baudrate"))
-                                                                                                        {
-                                                                                                            for (int j = 0;
-                                                                                                                (j < cmbb.Items.Count);
-                                                                                                                j++
-                                                                                                            )
-                                                                                                            {
-                                                                                                                {
-                                                                                                                    // Each entry is replaced by position. The key is
-                                                                                                                    // formName, the combo box name and the zero-based
-                                                                                                                    // index, so the entry at index 2 of "cbType" on
-                                                                                                                    // "MainForm" uses "MainFormcbType2". The resource
-                                                                                                                    // file therefore needs one entry per item, in the
-                                                                                                                    // same order as the items; an entry without one
-                                                                                                                    // keeps its text.
-                                                                                                                    if (!string.IsNullOrEmpty(rm.GetString((formName + cmbb.Name + j.ToString()), ci)))
-                                                                                                                    {
-                                                                                                                        cmbb.Items[j] = rm.GetString((formName + cmbb.Name + j.ToString()), ci);
-                                                                                                                    }
-                                                                                                                }
-                                                                                                            }
-                                                                                                        }
-                                                                                                        break;
-                                                                                                    }
-                                                                                            }
-                                                                                        }
-                                                                                    }
-                                                                                }
-                                                                            }
-                                                                        }
-                                                                    }
-                                                                }
-                                                            }
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
+                                        cmbb.Items[j] = rm.GetString((formName + cmbb.Name + j.ToString()), ci);
                                     }
                                 }
                             }
+                            break;
                         }
-                    }
                 }
             }
         }
@@ -319,9 +227,7 @@ namespace DigitalVideoRecorderGUI
             var ListFields = control.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             formName = control.Name;
             System.Globalization.CultureInfo ci = new System.Globalization.CultureInfo(Culture);
-            for (int i = 0;
-                i < ListFields.Length;
-                i++)
+            for (int i = 0; i < ListFields.Length; i++)
             {
                 string typename = ListFields[i].FieldType.Name;
                 switch (typename)
@@ -332,10 +238,7 @@ namespace DigitalVideoRecorderGUI
                             // reading Items on that null throws; nothing in this method catches
                             // it.
                             ContextMenuStrip cm = (ContextMenuStrip)(ListFields[i].GetValue(control));
-                            for (int j = 0;
-                                (j <= (cm.Items.Count - 1));
-                                j = (j + 1)
-                            )
+                            for (int j = 0; j < cm.Items.Count; j++)
                             {
                                 // An item is translated, and its sub-items visited, only when it has
                                 // an entry that is not an empty string. The cast that follows expects
@@ -344,9 +247,9 @@ namespace DigitalVideoRecorderGUI
                                 {
                                     cm.Items[j].Text = rm.GetString((formName + cm.Items[j].Name), ci);
                                     ToolStripMenuItem tsitem = (ToolStripMenuItem)cm.Items[j];
-                                    foreach (ToolStripMenuItem iitem in (tsitem as ToolStripDropDownItem).DropDownItems)
+                                    foreach (ToolStripMenuItem subItem in tsitem.DropDownItems)
                                     {
-                                        iitem.Text = rm.GetString((formName + iitem.Name), ci);
+                                        subItem.Text = rm.GetString((formName + subItem.Name), ci);
                                     }
                                 }
                             }
@@ -368,16 +271,13 @@ namespace DigitalVideoRecorderGUI
                 formName = control.Name;
                 SetControl(control, control.Name, rm, Culture);
             }
-            for (int i = 0;
-                        (i < control.Controls.Count);
-                        i = (i + 1))
+            for (int i = 0; i < control.Controls.Count; i++)
             {
                 // Each child is handled inside its own try block, so an exception on one child
                 // skips only that child and the loop continues with the next index.
                 try
                 {
-                    switch (((control.Controls[i].GetType().Name))
-                    )
+                    switch (control.Controls[i].GetType().Name)
                     {
                         case "Label":
                             case "Button":
@@ -404,15 +304,10 @@ namespace DigitalVideoRecorderGUI
                             break;
                         case "TabControl":
                             TabControl tc = (TabControl)control.Controls[i];
-                            for (int j = 0;
-                                        (j <= (tc.TabPages.Count - 1));
-                                        j = (j + 1)
-                            )
+                            for (int j = 0; j < tc.TabPages.Count; j++)
                             {
-                                {
-                                    TP.SetToolTip(tc.TabPages[j], rm.GetString((formName + tc.TabPages[j].Name), ci));
-                                    SetToolTip(TP, tc, Culture);
-                                }
+                                TP.SetToolTip(tc.TabPages[j], rm.GetString((formName + tc.TabPages[j].Name), ci));
+                                SetToolTip(TP, tc, Culture);
                             }
                             break;
                         case "TabPage":
@@ -425,14 +320,9 @@ namespace DigitalVideoRecorderGUI
                             break;
                         case "Panel":
                             Panel pl = (Panel)control.Controls[i];
-                            for (int k = 0;
-                                        (k < pl.Controls.Count);
-                                        k++
-                            )
+                            for (int k = 0; k < pl.Controls.Count; k++)
                             {
-                                {
-                                    SetToolTip(TP, pl, Culture);
-                                }
+                                SetToolTip(TP, pl, Culture);
                             }
                             break;
                     }
