@@ -47,19 +47,17 @@ namespace DigitalVideoRecorderGUI
                 string strDriveSelect = recordCfgDT[0].DriveSelect;
                 int minRecordSpace = recordCfgDT[0].MinRecordSpace;
                 int minCircleSpace = recordCfgDT[0].MinCircleSpace;
-                int compareSpace = 0;
-                string sss = "";
+                int totalSpareSpace = 0;
                 for (int i = 0; i < strDriveSelect.Length; i++)
                 {
-                    int tempSpace = GetDriveFreeSpace(strDriveSelect.Substring(i, 1)) - minRecordSpace;
-                    sss += " [ " + strDriveSelect.Substring(i, 1) + " : " + tempSpace.ToString() + "MB ] ";
-                    if (tempSpace > 0)
+                    int spareSpace = GetDriveFreeSpace(strDriveSelect.Substring(i, 1)) - minRecordSpace;
+                    if (spareSpace > 0)
                     {
-                        compareSpace += tempSpace;
+                        totalSpareSpace += spareSpace;
                     }
                 }
 
-                if (compareSpace < minCircleSpace)
+                if (totalSpareSpace < minCircleSpace)
                 {
                     // start circle record
                     DVRDataSetTableAdapters.ALARMLOGTableAdapter alarmLogTA = new DVRDataSetTableAdapters.ALARMLOGTableAdapter();
@@ -71,8 +69,7 @@ namespace DigitalVideoRecorderGUI
                         string strFilePath = recordInfoDT[i].RecordFullPath + recordInfoDT[i].RecordFileName;
                         if (File.Exists(strFilePath))
                         {
-                            FileInfo tempFileInfo = new FileInfo(strFilePath);
-                            totalDeletedSize += tempFileInfo.Length;
+                            totalDeletedSize += new FileInfo(strFilePath).Length;
                             File.Delete(strFilePath);
                         }
 
@@ -93,10 +90,9 @@ namespace DigitalVideoRecorderGUI
 
         private int GetDriveFreeSpace(string drive)
         {
-            DriveInfo myDriver = new DriveInfo(drive);
+            DriveInfo driveInfo = new DriveInfo(drive);
             // Whole megabytes; the cast to int holds for free space under about 2 PB.
-            int freespace = (int)(myDriver.TotalFreeSpace / 1024 / 1024);
-            return freespace;
+            return (int)(driveInfo.TotalFreeSpace / 1024 / 1024);
         }
     }
 }

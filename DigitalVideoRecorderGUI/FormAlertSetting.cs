@@ -31,9 +31,8 @@ namespace DigitalVideoRecorderGUI
             try
             {
                 DigitalVideoRecorderGUI.DVRDataSetTableAdapters.
-                AlarmCfgTableAdapter AlarmCfgTableAdapterTmp = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.AlarmCfgTableAdapter();
-                DVRDataSet.AlarmCfgDataTable dt = AlarmCfgTableAdapterTmp.GetData();
-                int iCount = dt.Count;
+                AlarmCfgTableAdapter alarmCfgTableAdapter = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.AlarmCfgTableAdapter();
+                DVRDataSet.AlarmCfgDataTable dt = alarmCfgTableAdapter.GetData();
             }
             catch (System.Exception)
             {
@@ -60,13 +59,13 @@ namespace DigitalVideoRecorderGUI
         private void FormAlertSetting_VisibleChanged(object sender, EventArgs e)
         {
             DigitalVideoRecorderGUI.DVRDataSetTableAdapters.
-            AlarmCfgTableAdapter AlarmCfgTableAdapterTmp;
+            AlarmCfgTableAdapter alarmCfgTableAdapter;
             DVRDataSet.AlarmCfgDataTable dt;
 
             try
             {
-                AlarmCfgTableAdapterTmp = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.AlarmCfgTableAdapter();
-                dt = AlarmCfgTableAdapterTmp.GetData();
+                alarmCfgTableAdapter = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.AlarmCfgTableAdapter();
+                dt = alarmCfgTableAdapter.GetData();
 
                 // Only a single row is read. With zero or several rows, the array keeps its
                 // previous values, which start as all zeros.
@@ -151,8 +150,8 @@ namespace DigitalVideoRecorderGUI
             try
             {
                 DigitalVideoRecorderGUI.DVRDataSetTableAdapters.
-                AlarmCfgTableAdapter  AlarmCfgTableAdapterTmp = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.AlarmCfgTableAdapter();
-                AlarmCfgTableAdapterTmp.UpdateById(m_almCfgValue[0], m_almCfgValue[1], m_almCfgValue[2], m_almCfgValue[3], 1);
+                AlarmCfgTableAdapter  alarmCfgTableAdapter = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.AlarmCfgTableAdapter();
+                alarmCfgTableAdapter.UpdateById(m_almCfgValue[0], m_almCfgValue[1], m_almCfgValue[2], m_almCfgValue[3], 1);
                 // The alarm handler is notified only after the update returns without throwing. On
                 // failure the user is told instead.
                 m_almOpera.ConfigChanged();

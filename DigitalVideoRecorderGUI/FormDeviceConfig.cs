@@ -19,15 +19,15 @@ namespace DigitalVideoRecorderGUI
             //汉化
             if (Globalization.Lang == "en-US")
             {
-                Globalization gg = new Globalization();
-                gg.SetLanguage(this, Globalization.rm, Globalization.Lang);
+                Globalization g = new Globalization();
+                g.SetLanguage(this, Globalization.rm, Globalization.Lang);
             }
         }
 
         private void treeView_monitor_VisibleChanged(object sender, EventArgs e)
         {
-            DigitalVideoRecorderGUI.DVRDataSetTableAdapters.MonitorAreaTableAdapter ss = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.MonitorAreaTableAdapter();
-            DVRDataSet.MonitorAreaDataTable dd = new DVRDataSet.MonitorAreaDataTable();
+            DigitalVideoRecorderGUI.DVRDataSetTableAdapters.MonitorAreaTableAdapter monitorAreaTableAdapter = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.MonitorAreaTableAdapter();
+            DVRDataSet.MonitorAreaDataTable monitorAreaTable = new DVRDataSet.MonitorAreaDataTable();
 
             try
             {
@@ -36,63 +36,63 @@ namespace DigitalVideoRecorderGUI
                 treeView_monitor.Nodes.Clear();
                 treeView_monitor.CheckBoxes = false;
 
-                ss.Fill(dd);
-                for (int i = 0; i < dd.Count; i++)
+                monitorAreaTableAdapter.Fill(monitorAreaTable);
+                for (int i = 0; i < monitorAreaTable.Count; i++)
                 {
-                    TreeNode ii = new TreeNode(dd[i].NodeName);
+                    TreeNode node = new TreeNode(monitorAreaTable[i].NodeName);
                     // Tag keeps the node type as an int; the double-click handler casts it back to
                     // the enum and passes it to the device query, so it must stay an int.
-                    ii.Tag = dd[i].NodeType;
+                    node.Tag = monitorAreaTable[i].NodeType;
 
-                    if (dd[i].NodeType == (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.TOP)
+                    if (monitorAreaTable[i].NodeType == (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.TOP)
                     {
                         //顶层节点
-                        ii.ImageIndex = 0;
-                        ii.SelectedImageIndex = 0;
-                        ii.StateImageIndex = 0;
-                        treeView_monitor.Nodes.Add(ii);
+                        node.ImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
+                        node.SelectedImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
+                        node.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
+                        treeView_monitor.Nodes.Add(node);
                     }
-                    else if ((int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEVICE == dd[i].NodeType
-                        || (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.NVR == dd[i].NodeType
-                        || (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.SUB_AREA == dd[i].NodeType)
+                    else if ((int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEVICE == monitorAreaTable[i].NodeType
+                        || (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.NVR == monitorAreaTable[i].NodeType
+                        || (int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.SUB_AREA == monitorAreaTable[i].NodeType)
                     {
                         //是设备
                         // Sub-areas and NVRs are placed under their parent in the same way.
-                        ii.ImageIndex = 0;
-                        ii.SelectedImageIndex = 0;
-                        ii.StateImageIndex = 0;
-                        ii.Tag = dd[i].NodeType;
+                        node.ImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
+                        node.SelectedImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
+                        node.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.NORMAL;
+                        node.Tag = monitorAreaTable[i].NodeType;
                         // A device is attached only if its parent is already in the tree. A row
                         // whose parent comes later in the table, or is not found, is dropped
                         // without notice.
-                        TreeNode gg = MyDef.FindNodeExt(treeView_monitor.TopNode, dd[i].NodeParent);
-                        if (gg != null)
+                        TreeNode parentNode = MyDef.FindNodeExt(treeView_monitor.TopNode, monitorAreaTable[i].NodeParent);
+                        if (parentNode != null)
                         {
-                            gg.Nodes.Add(ii);
+                            parentNode.Nodes.Add(node);
                         }
                     }
-                    else if ((int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEVICE_NORMAL == dd[i].NodeType)
+                    else if ((int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEVICE_NORMAL == monitorAreaTable[i].NodeType)
                     {
-                        ii.ImageIndex = 2;
-                        ii.SelectedImageIndex = 2;
-                        ii.StateImageIndex = 2;
-                        ii.Tag = dd[i].NodeType;
-                        TreeNode gg = MyDef.FindNodeExt(treeView_monitor.TopNode, dd[i].NodeParent);
-                        if (gg != null)
+                        node.ImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+                        node.SelectedImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+                        node.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_NORMAL;
+                        node.Tag = monitorAreaTable[i].NodeType;
+                        TreeNode parentNode = MyDef.FindNodeExt(treeView_monitor.TopNode, monitorAreaTable[i].NodeParent);
+                        if (parentNode != null)
                         {
-                            gg.Nodes.Add(ii);
+                            parentNode.Nodes.Add(node);
                         }
                     }
-                    else if ((int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEVICE_ERR == dd[i].NodeType)
+                    else if ((int)MyDef.ENUM_DB_MONITOR_NODE_TYPE.DEVICE_ERR == monitorAreaTable[i].NodeType)
                     {
-                        ii.ImageIndex = 4;
-                        ii.SelectedImageIndex = 4;
-                        ii.StateImageIndex = 4;
-                        ii.Tag = dd[i].NodeType;
-                        TreeNode gg = MyDef.FindNodeExt(treeView_monitor.TopNode, dd[i].NodeParent);
-                        if (gg != null)
+                        node.ImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_ERR;
+                        node.SelectedImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_ERR;
+                        node.StateImageIndex = (int)MyDef.ENUM_DB_MONITOR_NODE_STATUS.DEV_ERR;
+                        node.Tag = monitorAreaTable[i].NodeType;
+                        TreeNode parentNode = MyDef.FindNodeExt(treeView_monitor.TopNode, monitorAreaTable[i].NodeParent);
+                        if (parentNode != null)
                         {
-                            gg.Nodes.Add(ii);
+                            parentNode.Nodes.Add(node);
                         }
                     }
 
@@ -101,10 +101,10 @@ namespace DigitalVideoRecorderGUI
 
             }
 
-            catch (Exception ee)
+            catch (Exception ex)
             {
                 // Nodes added before the failure stay in the tree.
-                MessageBox.Show(ee.Message);
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -123,7 +123,7 @@ namespace DigitalVideoRecorderGUI
                 return;
             }
 
-            // Top and area nodes have no device page, so only device nodes go on.
+            // Top and area nodes have no device page, so they stop here.
             if ((MyDef.ENUM_DB_MONITOR_NODE_TYPE)(my_selnode.Tag) == MyDef.ENUM_DB_MONITOR_NODE_TYPE.TOP ||
                 (MyDef.ENUM_DB_MONITOR_NODE_TYPE)(my_selnode.Tag) == MyDef.ENUM_DB_MONITOR_NODE_TYPE.AREA)
             {
@@ -135,15 +135,15 @@ namespace DigitalVideoRecorderGUI
 
             string devicename = my_selnode.Text;//设备名
             int nodetype = (int)my_selnode.Tag;
-            DigitalVideoRecorderGUI.DVRDataSetTableAdapters.DeviceInfoTableAdapter res = new DVRDataSetTableAdapters.DeviceInfoTableAdapter();
-            DVRDataSet.DeviceInfoDataTable resdp = res.GetDataByName(devicename, nodetype);
+            DigitalVideoRecorderGUI.DVRDataSetTableAdapters.DeviceInfoTableAdapter deviceInfoTableAdapter = new DVRDataSetTableAdapters.DeviceInfoTableAdapter();
+            DVRDataSet.DeviceInfoDataTable deviceInfoTable = deviceInfoTableAdapter.GetDataByName(devicename, nodetype);
             // Only an exact single match opens a page; zero or several matches leave the browser
             // as it is.
-            if (1 == resdp.Count)
+            if (1 == deviceInfoTable.Count)
             {
                 // Stops script error dialogs from the device page interrupting the user.
                 webBrowser.ScriptErrorsSuppressed = true;
-                webBrowser.Url = new Uri("http://" + resdp[0].DEV_IP_STRING + "/index_cms.html");
+                webBrowser.Url = new Uri("http://" + deviceInfoTable[0].DEV_IP_STRING + "/index_cms.html");
 
             }
 

@@ -144,10 +144,10 @@ namespace DigitalVideoRecorderGUI
             //右键菜单
             if (e.Button == MouseButtons.Right)
             {
-                TreeNode _treNode = this.treeViewMonitorArea.GetNodeAt(e.X, e.Y);
+                TreeNode tn = this.treeViewMonitorArea.GetNodeAt(e.X, e.Y);
                 // Right-click selects the node under the cursor. A click on empty space returns
                 // null and keeps the previous selection.
-                if (_treNode != null) this.treeViewMonitorArea.SelectedNode = _treNode;
+                if (tn != null) this.treeViewMonitorArea.SelectedNode = tn;
             }
         }
 
@@ -156,9 +156,9 @@ namespace DigitalVideoRecorderGUI
             //右键菜单
             if (e.Button == MouseButtons.Right)
             {
-                TreeNode _treNode = this.treeViewDefaultGroup.GetNodeAt(e.X, e.Y);
+                TreeNode tn = this.treeViewDefaultGroup.GetNodeAt(e.X, e.Y);
 
-                if (_treNode != null) this.treeViewDefaultGroup.SelectedNode = _treNode;
+                if (tn != null) this.treeViewDefaultGroup.SelectedNode = tn;
             }
         }
 
@@ -198,39 +198,37 @@ namespace DigitalVideoRecorderGUI
                 e.Graphics.DrawLine(Pens.AliceBlue,
                         new PointF(panelPlaybackControlStrip.Left, panelPlaybackControlStrip.Bottom + 36 + i * 244 / 4),
                         new PointF(panelPlaybackControlStrip.Right, panelPlaybackControlStrip.Bottom + 36 + i * 244 / 4));
-                // The left operand is a string, so '0' is appended as a character and gives
-                // "窗口01", not a numeric sum.
-                e.Graphics.DrawString("窗口" + '0' + (i + 1).ToString(),
+                e.Graphics.DrawString("窗口0" + (i + 1).ToString(),
                     fontWindow,
                     Brushes.Red,
                     new PointF(panelPlaybackControlStrip.Left + 32, panelPlaybackControlStrip.Bottom + 36 + i * 244 / 4 + 8));
             }
             fontWindow.Dispose();
-            int tmpSec = 0;
+            int nSecond = 0;
             // Tick spacing for 12 two-hour steps. From the strip width it removes the 32 px
             // margin, the 50 px label column, the 15 px from a label to its line and 3 px at the
             // right.
-            int tmpSwith = (panelPlaybackControlStrip.Width - 32 - 50 - 15 - 3) / 12;
-            Pen p = new Pen(Color.BlueViolet, 1f);
-            p.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot;
+            int nTimeLineGridWidth = (panelPlaybackControlStrip.Width - 32 - 50 - 15 - 3) / 12;
+            Pen penGrid = new Pen(Color.BlueViolet, 1f);
+            penGrid.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot;
             Font fontHour = new Font("Arial Unicode MS", 8f, System.Drawing.FontStyle.Regular);
             for (i = 0; i <= 12; i++)
             {
-                TimeSpan tmpTime = new TimeSpan(0, 0, tmpSec);
-                e.Graphics.DrawString(tmpTime.Hours.ToString("00") + ":00",
+                TimeSpan tsTimeLine = new TimeSpan(0, 0, nSecond);
+                e.Graphics.DrawString(tsTimeLine.Hours.ToString("00") + ":00",
                     fontHour,
                     Brushes.Yellow,
-                    new PointF(panelPlaybackControlStrip.Left + 32 + 50 + i * tmpSwith, panelPlaybackControlStrip.Bottom + 18));
-                e.Graphics.DrawLine(p,
-                    new PointF(panelPlaybackControlStrip.Left + 32 + 50 + i * tmpSwith + 15, panelPlaybackControlStrip.Bottom + 32),
-                    new PointF(panelPlaybackControlStrip.Left + 32 + 50 + i * tmpSwith + 15, splitContainerCenterLeft.Bottom));
+                    new PointF(panelPlaybackControlStrip.Left + 32 + 50 + i * nTimeLineGridWidth, panelPlaybackControlStrip.Bottom + 18));
+                e.Graphics.DrawLine(penGrid,
+                    new PointF(panelPlaybackControlStrip.Left + 32 + 50 + i * nTimeLineGridWidth + 15, panelPlaybackControlStrip.Bottom + 32),
+                    new PointF(panelPlaybackControlStrip.Left + 32 + 50 + i * nTimeLineGridWidth + 15, splitContainerCenterLeft.Bottom));
 
                 // 2 hours per tick, giving 13 labels. TimeSpan.Hours drops whole days, so the last
                 // label at 86400 s reads 00:00.
-                tmpSec += 7200;
+                nSecond += 7200;
             }
             fontHour.Dispose();
-            p.Dispose();
+            penGrid.Dispose();
         }
         private void FormDynamicAnalysis_MouseMove(object sender, MouseEventArgs e)
         {
@@ -256,8 +254,8 @@ namespace DigitalVideoRecorderGUI
                 // times 7200, divided by the tick spacing. For an 884 px strip the spacing is 784
                 // / 12 = 65, so 130 px gives 130 * 7200 / 65 = 14400 s, shown as 04:00:00. A strip
                 // narrower than 112 px makes the divisor zero.
-                TimeSpan tmpTime = new TimeSpan(0, 0, (e.X - (panelPlaybackControlStrip.Left + 32 + 50 + 15)) * 7200 / ((panelPlaybackControlStrip.Width - 32 - 50 - 15 - 3) / 12));
-                labelTimeLine.Text = tmpTime.Hours.ToString("00") + ":" + tmpTime.Minutes.ToString("00") + ":" + tmpTime.Seconds.ToString("00");
+                TimeSpan tsTimeOfDay = new TimeSpan(0, 0, (e.X - (panelPlaybackControlStrip.Left + 32 + 50 + 15)) * 7200 / ((panelPlaybackControlStrip.Width - 32 - 50 - 15 - 3) / 12));
+                labelTimeLine.Text = tsTimeOfDay.Hours.ToString("00") + ":" + tsTimeOfDay.Minutes.ToString("00") + ":" + tsTimeOfDay.Seconds.ToString("00");
             }
         }
     }

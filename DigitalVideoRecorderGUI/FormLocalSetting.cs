@@ -54,31 +54,31 @@ namespace DigitalVideoRecorderGUI
 
         private void buttonOpen_Click(object sender, EventArgs e)
         {
-            string szFile = OpenFolderDlg();
+            string szFolder = OpenFolderDlg();
 
-            if (szFile != null)
+            if (szFolder != null)
             {
-                textBoxRemoteSavePath.Text = szFile;
+                textBoxRemoteSavePath.Text = szFolder;
             }
         }
 
         private void buttonPicCaptureSavePath_Click(object sender, EventArgs e)
         {
-            string szFile = OpenFolderDlg();
+            string szFolder = OpenFolderDlg();
 
-            if (szFile != null)
+            if (szFolder != null)
             {
-                textBoxPicCaptureSavePath.Text = szFile;
+                textBoxPicCaptureSavePath.Text = szFolder;
             }
         }
 
         private void buttonRemoteSettingSavePath_Click(object sender, EventArgs e)
         {
-            string szFile = OpenFolderDlg();
+            string szFolder = OpenFolderDlg();
 
-            if (szFile != null)
+            if (szFolder != null)
             {
-                textBoxRemoteSettingSavePath.Text = szFile;
+                textBoxRemoteSettingSavePath.Text = szFolder;
             }
         }
 
@@ -102,13 +102,13 @@ namespace DigitalVideoRecorderGUI
 
         private void comboBoxChangeSkin_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Configuration cfa = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 
             // The SkinMode key must already exist in the exe's appSettings. The index is stored as
             // text and read back on Shown.
-            cfa.AppSettings.Settings["SkinMode"].Value = this.comboBoxChangeSkin.SelectedIndex.ToString();
+            config.AppSettings.Settings["SkinMode"].Value = this.comboBoxChangeSkin.SelectedIndex.ToString();
 
-            cfa.Save();
+            config.Save();
 
             // Climbs the ParentForm links to the outermost form. This form must be hosted in a
             // parent whose top ancestor is FormMain.
@@ -123,11 +123,11 @@ namespace DigitalVideoRecorderGUI
 
         private void FormLocalSetting_Shown(object sender, EventArgs e)
         {
-            Configuration cfa = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 
             // Setting SelectedIndex raises SelectedIndexChanged, which saves the value back and
             // reskins the main window. The stored value must be 0 to 4, one per skin item.
-            this.comboBoxChangeSkin.SelectedIndex = (int)Convert.ToUInt16(cfa.AppSettings.Settings["SkinMode"].Value);
+            this.comboBoxChangeSkin.SelectedIndex = Convert.ToUInt16(config.AppSettings.Settings["SkinMode"].Value);
 
             comboBoxPlayPerformance.SelectedIndex = 0;
             comboBoxNetPerformance.SelectedIndex = 0;

@@ -377,10 +377,10 @@ namespace DigitalVideoRecorderGUI
 		{
             if (e.Button == MouseButtons.Right)
             {
-                TreeNode tmpNode = treeViewUser.GetNodeAt(e.X, e.Y);
-                if (tmpNode != null)
+                TreeNode tn = treeViewUser.GetNodeAt(e.X, e.Y);
+                if (tn != null)
                 {
-                    treeViewUser.SelectedNode = tmpNode;
+                    treeViewUser.SelectedNode = tn;
                 }
             }
 		}
@@ -392,10 +392,10 @@ namespace DigitalVideoRecorderGUI
 		{
             if (e.Button == MouseButtons.Right)
             {
-                TreeNode tmpNode = treeViewLog.GetNodeAt(e.X, e.Y);
-                if (tmpNode != null)
+                TreeNode tn = treeViewLog.GetNodeAt(e.X, e.Y);
+                if (tn != null)
                 {
-                    treeViewLog.SelectedNode = tmpNode;
+                    treeViewLog.SelectedNode = tn;
                 }
             }
 		}
@@ -407,10 +407,10 @@ namespace DigitalVideoRecorderGUI
 		{
             if (e.Button == MouseButtons.Right)
             {
-                TreeNode tmpNode = treeViewMonitorArea.GetNodeAt(e.X, e.Y);
-                if (tmpNode != null)
+                TreeNode tn = treeViewMonitorArea.GetNodeAt(e.X, e.Y);
+                if (tn != null)
                 {
-                    treeViewMonitorArea.SelectedNode = tmpNode;
+                    treeViewMonitorArea.SelectedNode = tn;
                 }
             }
 		}

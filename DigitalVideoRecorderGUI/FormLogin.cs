@@ -77,7 +77,7 @@ namespace DigitalVideoRecorderGUI
 
             DVRDataSet.AdminAccountDataTable table = adminAccountTableAdapter.GetData();
 
-            int iTag = -1;
+            int iLoginResult = -1;
             for (int i = 0; i < table.Count; i++)
             {
                 if (strUsername == table[i].Username)
@@ -85,7 +85,7 @@ namespace DigitalVideoRecorderGUI
                     if (strPassword != table[i].Password)
                     {
                         //密码错误
-                        iTag = -2;
+                        iLoginResult = -2;
                     }
                     else
                     {
@@ -95,7 +95,7 @@ namespace DigitalVideoRecorderGUI
                                     table[i].AutoLogin, table[i].IsLogin);
 
                         this.DialogResult = DialogResult.OK;
-                        iTag = 0;
+                        iLoginResult = 0;
                     }
                 }
                 else if (table[i].IsLogin == true && table.Any(row => row.Username == strUsername && row.Password == strPassword))
@@ -108,15 +108,15 @@ namespace DigitalVideoRecorderGUI
                 }
             }
 
-            if (iTag == 0)
+            if (iLoginResult == 0)
             {
                 this.Close();
             }
-            else if (iTag == -1)
+            else if (iLoginResult == -1)
             {
                 MessageBox.Show(Para.FormLoginStr[0] + strUsername + Para.FormLoginStr[1]);
             }
-            else if (iTag == -2)
+            else if (iLoginResult == -2)
             {
                 MessageBox.Show(Para.FormLoginStr[2]);
             }

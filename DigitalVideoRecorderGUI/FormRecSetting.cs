@@ -115,11 +115,10 @@ namespace DigitalVideoRecorderGUI
         private void buttonSave_Click(object sender, EventArgs e)
         {
             DigitalVideoRecorderGUI.DVRDataSetTableAdapters.RecordCfgTableAdapter rcta = new DigitalVideoRecorderGUI.DVRDataSetTableAdapters.RecordCfgTableAdapter();
-            DVRDataSet.RecordCfgDataTable rcdt = new DVRDataSet.RecordCfgDataTable();
             string selectDrive = "";
             string mainDrive = "";
-            int minRD = 0;
-            int minCD = 0;
+            int minRecordSpace = 0;
+            int minCircleSpace = 0;
             int len = 0;
             foreach (Control c in groupBoxChooseDisk.Controls)
             {
@@ -143,7 +142,7 @@ namespace DigitalVideoRecorderGUI
             // folder is created or anything is saved.
             try
             {
-                minRD = Convert.ToInt32(textBox_MinRecordDiskSpace.Text);
+                minRecordSpace = Convert.ToInt32(textBox_MinRecordDiskSpace.Text);
             }
             catch (Exception ex)
             {
@@ -152,7 +151,7 @@ namespace DigitalVideoRecorderGUI
             }
             try
             {
-                minCD = Convert.ToInt32(textBox_MinCircleDiskSpace.Text);
+                minCircleSpace = Convert.ToInt32(textBox_MinCircleDiskSpace.Text);
             }
             catch (Exception ex)
             {
@@ -168,15 +167,15 @@ namespace DigitalVideoRecorderGUI
                 MessageBox.Show(Para.FormRecSettingStr[3] + textBox_DefaultFileLen.Text + ex.Message);
                 return;
             }
-            string rDFolder;
+            string recordFolderPath;
             try
             {
                 // Only the folder name is stored. The full path is rebuilt from the drive letter,
                 // so "D" with "Rec" gives "D:\Rec\".
-                rDFolder = mainDrive + ":\\" + textBox_RecordFolder.Text + "\\";
-                if (!Directory.Exists(rDFolder))
+                recordFolderPath = mainDrive + ":\\" + textBox_RecordFolder.Text + "\\";
+                if (!Directory.Exists(recordFolderPath))
                 {
-                    Directory.CreateDirectory(rDFolder);
+                    Directory.CreateDirectory(recordFolderPath);
                 }
             }
             catch (Exception exp)
@@ -186,7 +185,7 @@ namespace DigitalVideoRecorderGUI
             }
             try
             {
-                rcta.UpdateAllCfg(selectDrive, minRD, minCD, mainDrive, len, textBox_RecordFolder.Text);
+                rcta.UpdateAllCfg(selectDrive, minRecordSpace, minCircleSpace, mainDrive, len, textBox_RecordFolder.Text);
             }
             catch (Exception ex)
             {

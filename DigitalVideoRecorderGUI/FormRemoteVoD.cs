@@ -727,9 +727,9 @@ namespace DigitalVideoRecorderGUI
                 treeViewDefaultGroup.Nodes.Clear();
 
                 groupingTableAdapter.Fill(dVRDataSet.Grouping);
-                foreach (DVRDataSet.GroupingRow grg in dVRDataSet.Grouping)
+                foreach (DVRDataSet.GroupingRow grouping in dVRDataSet.Grouping)
                 {
-                    treeViewDefaultGroup.Nodes.Add(grg.GroupName);
+                    treeViewDefaultGroup.Nodes.Add(grouping.GroupName);
                 }
             }
         }
@@ -765,8 +765,8 @@ namespace DigitalVideoRecorderGUI
             // example, a 907 px strip gives (907 - 32 - 50 - 15 - 3) / 12 = 67 px per column.
             // MouseMove repeats this formula, so the two must change together.
             int nTimeLineGridWidth = (panelPlaybackControlStrip.Width - 32 - 50 - 15 - 3) / 12;
-            Pen penGridDirt = new Pen(Color.BlueViolet, 1);
-            penGridDirt.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot;
+            Pen penGrid = new Pen(Color.BlueViolet, 1);
+            penGrid.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot;
             Font fontHour = new Font("Arial Unicode MS", 8, FontStyle.Regular);
             for (int nGrid = 0; nGrid <= 12; nGrid++)
             {
@@ -777,12 +777,12 @@ namespace DigitalVideoRecorderGUI
                     new PointF(panelPlaybackControlStrip.Left + 32 + 50 + nGrid * nTimeLineGridWidth, panelPlaybackControlStrip.Bottom + 18));
                 // Each dashed line sits 15 px right of its hour label and runs down to the bottom
                 // of the left panel, across the 280 px band kept free below the strip.
-                e.Graphics.DrawLine(penGridDirt, new PointF(panelPlaybackControlStrip.Left + 32 + 50 + nGrid * nTimeLineGridWidth + 15, panelPlaybackControlStrip.Bottom+32),
+                e.Graphics.DrawLine(penGrid, new PointF(panelPlaybackControlStrip.Left + 32 + 50 + nGrid * nTimeLineGridWidth + 15, panelPlaybackControlStrip.Bottom+32),
                     new PointF(panelPlaybackControlStrip.Left + 32 + 50 + nGrid * nTimeLineGridWidth + 15, splitContainerCenterLeft.Bottom));
                 nSecond += 7200;
             }
             fontHour.Dispose();
-            penGridDirt.Dispose();
+            penGrid.Dispose();
 
         }
 

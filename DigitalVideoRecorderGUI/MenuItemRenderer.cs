@@ -58,10 +58,9 @@ namespace DigitalVideoRecorderGUI
         //绘制菜单子项的被选中状态
         private void DrawMenuDropDownItemHighlight(ToolStripItemRenderEventArgs e)
         {
-            Rectangle rect = new Rectangle();
             // The rectangle is inset 2 pixels on each side, and its height is one less so
             // DrawRectangle's bottom edge stays inside the visible clip.
-            rect = new Rectangle(2, 0, (int)e.Graphics.VisibleClipBounds.Width - 4, (int)e.Graphics.VisibleClipBounds.Height - 1);
+            Rectangle rect = new Rectangle(2, 0, (int)e.Graphics.VisibleClipBounds.Width - 4, (int)e.Graphics.VisibleClipBounds.Height - 1);
             using (SolidBrush brush = new SolidBrush(this.menuItemSelectedColor))
             {
                 e.Graphics.FillRectangle(brush, rect);
