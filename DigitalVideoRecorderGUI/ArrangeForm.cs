@@ -97,10 +97,8 @@ namespace DigitalVideoRecorderGUI
 
         private void ArrangeForm_01(int startIndex)
         {
-            int width = 0;
-            int height = 0;
-            width = m_rect.Width;
-            height = m_rect.Height;
+            int width = m_rect.Width;
+            int height = m_rect.Height;
 
             m_formVideos[startIndex].Location = new Point(m_rect.Left, m_rect.Top);
             for (int i = 0; i < m_formCount; i++)
@@ -162,13 +160,12 @@ namespace DigitalVideoRecorderGUI
         private void ArrangeForm_09(int startIndex)
         {
             int k = 0;
-            int r = 0;
             int xSpace = 0;
             int ySpace = 0;
 
             k = m_rect.Width % 3;
             if (k != 0)
-                r = 1;
+                xSpace = 1;
 
             k = m_rect.Height % 3;
             if (k != 0)
@@ -177,20 +174,20 @@ namespace DigitalVideoRecorderGUI
             int dx = m_rect.Width/3;
             int dy = m_rect.Height/3;
 
-            int temp;
+            int index;
             for (int i = 0; i < m_formCount; i++)
             {
-                temp = (i + startIndex) % m_formCount;
-                if (i >= 9) { m_formVideos[temp].Hide(); continue; }
+                index = (i + startIndex) % m_formCount;
+                if (i >= 9) { m_formVideos[index].Hide(); continue; }
                 int x = i % 3;
                 int y = i / 3;
 
-                int xPos = m_rect.Left + r + dx * x;
+                int xPos = m_rect.Left + xSpace + dx * x;
                 int yPos = m_rect.Top + ySpace + dy * y;
 
-                m_formVideos[temp].Location = new Point(xPos, yPos);
-                m_formVideos[temp].Size = new Size(dx, dy);
-                m_formVideos[temp].Show();
+                m_formVideos[index].Location = new Point(xPos, yPos);
+                m_formVideos[index].Size = new Size(dx, dy);
+                m_formVideos[index].Show();
             }
         }
 
@@ -217,11 +214,11 @@ namespace DigitalVideoRecorderGUI
             dx = m_rect.Width / countInLine;
             dy = m_rect.Height / countInColumn;
 
-            int temp;
+            int index;
             for (int i = 0; i < m_formCount; i++)
             {
-                temp = (i + startIndex) % m_formCount;
-                if (i >= countInScreen) { m_formVideos[temp].Hide(); continue; }
+                index = (i + startIndex) % m_formCount;
+                if (i >= countInScreen) { m_formVideos[index].Hide(); continue; }
                 int x = i % countInLine;
                 // Row uses the column count as divisor; correct only because these grids are
                 // square.
@@ -230,9 +227,9 @@ namespace DigitalVideoRecorderGUI
                 int xPos = m_rect.Left + xSpace + dx * x;
                 int yPos = m_rect.Top + ySpace + dy * y;
 
-                m_formVideos[temp].Location = new Point(xPos, yPos);
-                m_formVideos[temp].Size = new Size(dx, dy);
-                m_formVideos[temp].Show();
+                m_formVideos[index].Location = new Point(xPos, yPos);
+                m_formVideos[index].Size = new Size(dx, dy);
+                m_formVideos[index].Show();
             }
         }
 
@@ -259,20 +256,20 @@ namespace DigitalVideoRecorderGUI
             dx = m_rect.Width / countInLine;
             dy = m_rect.Height / countInColumn;
 
-            int temp;
+            int index;
             for (int i = 0; i < m_formCount; i++)
             {
-                temp = (i + startIndex) % m_formCount;
-                if (i >= countInScreen) { m_formVideos[temp].Hide(); continue; }
+                index = (i + startIndex) % m_formCount;
+                if (i >= countInScreen) { m_formVideos[index].Hide(); continue; }
                 int x = i % countInLine;
                 int y = i / countInColumn;
 
                 int xPos = m_rect.Left + xSpace + dx * x;
                 int yPos = m_rect.Top + ySpace + dy * y;
 
-                m_formVideos[temp].Location = new Point(xPos, yPos);
-                m_formVideos[temp].Size = new Size(dx, dy);
-                m_formVideos[temp].Show();
+                m_formVideos[index].Location = new Point(xPos, yPos);
+                m_formVideos[index].Size = new Size(dx, dy);
+                m_formVideos[index].Show();
             }
         }
 
@@ -299,20 +296,20 @@ namespace DigitalVideoRecorderGUI
             dx = m_rect.Width / countInLine;
             dy = m_rect.Height / countInColumn;
 
-            int temp;
+            int index;
             for (int i = 0; i < m_formCount; i++)
             {
-                temp = (i + startIndex) % m_formCount;
-                if (i >= countInScreen) { m_formVideos[temp].Hide(); continue; }
+                index = (i + startIndex) % m_formCount;
+                if (i >= countInScreen) { m_formVideos[index].Hide(); continue; }
                 int x = i % countInLine;
                 int y = i / countInColumn;
 
                 int xPos = m_rect.Left + xSpace + dx * x;
                 int yPos = m_rect.Top + ySpace + dy * y;
 
-                m_formVideos[temp].Location = new Point(xPos, yPos);
-                m_formVideos[temp].Size = new Size(dx, dy);
-                m_formVideos[temp].Show();
+                m_formVideos[index].Location = new Point(xPos, yPos);
+                m_formVideos[index].Size = new Size(dx, dy);
+                m_formVideos[index].Show();
             }
         }
 
@@ -339,20 +336,20 @@ namespace DigitalVideoRecorderGUI
             dx = m_rect.Width / countInLine;
             dy = m_rect.Height / countInColumn;
 
-            int temp;
+            int index;
             for (int i = 0; i < m_formCount; i++)
             {
-                temp = (i + startIndex) % m_formCount;
-                if (i >= countInScreen) { m_formVideos[temp].Hide(); continue; }
+                index = (i + startIndex) % m_formCount;
+                if (i >= countInScreen) { m_formVideos[index].Hide(); continue; }
                 int x = i % countInLine;
                 int y = i / countInColumn;
 
                 int xPos = m_rect.Left + xSpace + dx * x;
                 int yPos = m_rect.Top + ySpace + dy * y;
 
-                m_formVideos[temp].Location = new Point(xPos, yPos);
-                m_formVideos[temp].Size = new Size(dx, dy);
-                m_formVideos[temp].Show();
+                m_formVideos[index].Location = new Point(xPos, yPos);
+                m_formVideos[index].Size = new Size(dx, dy);
+                m_formVideos[index].Show();
             }
         }
 
@@ -379,20 +376,20 @@ namespace DigitalVideoRecorderGUI
             dx = m_rect.Width / countInLine;
             dy = m_rect.Height / countInColumn;
 
-            int temp;
+            int index;
             for (int i = 0; i < m_formCount; i++)
             {
-                temp = (i + startIndex) % m_formCount;
-                if (i >= countInScreen) { m_formVideos[temp].Hide(); continue; }
+                index = (i + startIndex) % m_formCount;
+                if (i >= countInScreen) { m_formVideos[index].Hide(); continue; }
                 int x = i % countInLine;
                 int y = i / countInColumn;
 
                 int xPos = m_rect.Left + xSpace + dx * x;
                 int yPos = m_rect.Top + ySpace + dy * y;
 
-                m_formVideos[temp].Location = new Point(xPos, yPos);
-                m_formVideos[temp].Size = new Size(dx, dy);
-                m_formVideos[temp].Show();
+                m_formVideos[index].Location = new Point(xPos, yPos);
+                m_formVideos[index].Size = new Size(dx, dy);
+                m_formVideos[index].Show();
             }
         }
     }

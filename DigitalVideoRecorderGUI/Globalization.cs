@@ -334,7 +334,7 @@ namespace DigitalVideoRecorderGUI
         }
 
         /// <summary>
-        /// Looks up the text under strIdentity-style key strId in the given culture and assigns it
+        /// Looks up the text under key strId in the given culture and assigns it
         /// to control.Text only when the lookup is neither missing nor empty. Any exception from the
         /// culture constructor, the lookup or the assignment is swallowed, so a bad culture name or
         /// a missing resource leaves the control's current text untouched rather than stopping the
